@@ -1,0 +1,10 @@
+namespace IXDETEC.Interfaces
+{
+    /// <summary>
+    /// Implemented by maker pages to list the settings they read and write.
+    /// </summary>
+    interface MakerSettingInterface
+    {
+        IXDETEC.Enums.SettingValueEnum[] GetMakerSettingItemsEnum();
+    }
+}
