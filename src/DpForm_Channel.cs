@@ -436,6 +436,22 @@ namespace IXDETEC
             this.SetAllResponseCommand(responseCommandList);
         }
 
+        /// <summary>
+        /// Returns an empty string unless the model gives exactly one request for the unit item.
+        /// </summary>
+        public string GetUnitRequestCommand()
+        {
+            string[] reqList = m_toolModel.GetRequestCommandList(new SettingValueEnum[] { SettingValueEnum.Unit });
+            if (1 == reqList.Length)
+            {
+                return reqList[0];
+            }
+            else
+            {
+                return "";
+            }
+        }
+
         public void ClearInputValue()
         {
             this.txtGroup.Text = "";

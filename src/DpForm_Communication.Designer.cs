@@ -278,7 +278,7 @@ namespace IXDETEC
             
             // tpnl009
             resources.ApplyResources(this.tpnl009, "tpnl009");
-            this.tpnl009.Controls.Add(this.cmbMode, 0, 0);
+            this.tpnl009.Controls.Add(this.cmbMode, 1, 0);
             this.tpnl009.Controls.Add(this.lblMode, 0, 0);
             this.tpnl009.Controls.Add(this.picMode, 4, 0);
             this.tpnl009.Name = "tpnl009";
@@ -634,7 +634,7 @@ namespace IXDETEC
             // tpnl013
             resources.ApplyResources(this.tpnl013, "tpnl013");
             this.tpnl013.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tpnl013.Controls.Add(this.txtPort, 0, 0);
+            this.tpnl013.Controls.Add(this.txtPort, 1, 0);
             this.tpnl013.Controls.Add(this.lblPortNumber, 0, 0);
             this.tpnl013.Name = "tpnl013";
 
@@ -696,7 +696,7 @@ namespace IXDETEC
             // tpnl015
             resources.ApplyResources(this.tpnl015, "tpnl015");
             this.tpnl015.BackColor = System.Drawing.Color.White;
-            this.tpnl015.Controls.Add(this.txtRemotePort, 0, 0);
+            this.tpnl015.Controls.Add(this.txtRemotePort, 1, 0);
             this.tpnl015.Controls.Add(this.lblRemotePort, 0, 0);
             this.tpnl015.Name = "tpnl015";
 

@@ -8,7 +8,7 @@ using IXDETEC.ToolModelClass;
 using IXDETEC.Enums;
 using IXDETEC.Classes;
 using IXDETEC.ToolModelClass.SFSV;
-using IXDETEC.Classes.ATCommandUtils;
+using static IXDETEC.Classes.ATCommandUtils;
 using System.Threading;
 
 namespace IXDETEC

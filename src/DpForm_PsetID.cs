@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using IXDETEC.CustomControl;
 using IXDETEC.Classes.GeneralClasses;
-using IXDETEC.Classes.ATCommandUtils;
+using static IXDETEC.Classes.ATCommandUtils;
 using IXDETEC.Enums;
 using IXDETEC.Properties;
 using System.Drawing;

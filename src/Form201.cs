@@ -1,5 +1,4 @@
 using IXDETEC.Classes;
-using IXDETEC.CommCode;
 using IXDETEC.Enums;
 using IXDETEC.Properties;
 using System;

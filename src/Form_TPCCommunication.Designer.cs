@@ -218,7 +218,7 @@ namespace IXDETEC
             // 
             resources.ApplyResources(this.tpnl002, "tpnl002");
             this.tpnl002.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tpnl002.Controls.Add(this.cmbProtocol, 0, 0);
+            this.tpnl002.Controls.Add(this.cmbProtocol, 1, 0);
             this.tpnl002.Controls.Add(this.lblBaudrate, 0, 0);
             this.tpnl002.Controls.Add(this.picProtcol, 4, 0);
             this.tpnl002.Name = "tpnl002";
@@ -251,7 +251,7 @@ namespace IXDETEC
             // 
             resources.ApplyResources(this.tpnl003, "tpnl003");
             this.tpnl003.BackColor = System.Drawing.Color.White;
-            this.tpnl003.Controls.Add(this.cmbRoute, 0, 0);
+            this.tpnl003.Controls.Add(this.cmbRoute, 1, 0);
             this.tpnl003.Controls.Add(this.lblParity, 0, 0);
             this.tpnl003.Controls.Add(this.picRoute, 4, 0);
             this.tpnl003.Name = "tpnl003";
@@ -284,7 +284,7 @@ namespace IXDETEC
             // 
             resources.ApplyResources(this.tpnl004, "tpnl004");
             this.tpnl004.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tpnl004.Controls.Add(this.cmbBarcode, 0, 0);
+            this.tpnl004.Controls.Add(this.cmbBarcode, 1, 0);
             this.tpnl004.Controls.Add(this.lblDataLength, 0, 0);
             this.tpnl004.Controls.Add(this.picInputBarcode, 4, 0);
             this.tpnl004.Name = "tpnl004";
@@ -316,7 +316,7 @@ namespace IXDETEC
             // 
             resources.ApplyResources(this.tpnl005, "tpnl005");
             this.tpnl005.BackColor = System.Drawing.Color.White;
-            this.tpnl005.Controls.Add(this.Lbl001, 0, 0);
+            this.tpnl005.Controls.Add(this.Lbl001, 1, 0);
             this.tpnl005.Controls.Add(this.lblStopBit, 0, 0);
             this.tpnl005.Controls.Add(this.picDateTime, 4, 0);
             this.tpnl005.Name = "tpnl005";
@@ -934,7 +934,7 @@ namespace IXDETEC
             // 
             resources.ApplyResources(this.tpnl037, "tpnl037");
             this.tpnl037.BackColor = System.Drawing.Color.White;
-            this.tpnl037.Controls.Add(this.cmbPIM, 0, 0);
+            this.tpnl037.Controls.Add(this.cmbPIM, 1, 0);
             this.tpnl037.Controls.Add(this.lblPIM, 0, 0);
             this.tpnl037.Name = "tpnl037";
             // 

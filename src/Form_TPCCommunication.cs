@@ -433,7 +433,7 @@ namespace IXDETEC
                         case SettingValueEnum.ToolsNetSysType:
                             {
                                 dependencyName = lblSysType.Text;
-                                if (!int.TryParse(this.txtSysNum.Text, out intNum))
+                                if (!int.TryParse(this.txtSysType.Text, out intNum))
                                 {
                                     if (Program.IsCurentCurtureJapanese())
                                     {

@@ -443,6 +443,9 @@ namespace IXDETEC.Classes
                         return GetSettingCommandHeader(item.CommandEnum) + "," + item.StrValue1;
                     case SettingValueEnum.Serial:
                     case SettingValueEnum.Unit:
+                    case SettingValueEnum.AutoPowerOFF:
+                    case SettingValueEnum.PowerSaveMode:
+                    case SettingValueEnum.TriggerTorque:
                     case SettingValueEnum.CommunicationFormat:
                     case SettingValueEnum.ModelChange:
                     case SettingValueEnum.SuccessJudgeID:

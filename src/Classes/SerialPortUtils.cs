@@ -399,8 +399,8 @@ namespace IXDETEC.Classes
                     }
                     else if (response.StartsWith("RE036,"))
                     {
-                        // A new ToolModelItem keeps its default TmEnum, so names with no mapping
-                        // here, such as T-FHLSM or T-TDFHM, return that default and stop probing.
+                        // A new ToolModelItem keeps its default TmEnum, so a name with no mapping
+                        // here returns that default and stops probing.
                         // Split(',')[1] is always present because the reply starts with "RE036,".
                         ToolModelItem ret = new ToolModelItem();
                         string toolModel = response.Split(',')[1];
@@ -425,9 +425,13 @@ namespace IXDETEC.Classes
                             ret.TmEnum = ToolModelEnum.TPC2;   // # TPC2「無線タイプ」
                         }
                         else if (toolModel.Equals("T-FHLSM"))
-                        { }
+                        {
+                            ret.TmEnum = ToolModelEnum.T_FHLSM;
+                        }
                         else if (toolModel.Equals("T-TDFHM"))
-                        { }
+                        {
+                            ret.TmEnum = ToolModelEnum.T_TDFHM;
+                        }
                         else if (toolModel.Equals("T-FHW"))
                         {
                             ret.TmEnum = ToolModelEnum.T_FHW;  // T-FHW005

@@ -6,7 +6,7 @@ using IXDETEC.Enums;
 using IXDETEC.Interfaces;
 using IXDETEC.Classes.GeneralClasses;
 using IXDETEC.Properties;
-using IXDETEC.Classes.ATCommandUtils;
+using static IXDETEC.Classes.ATCommandUtils;
 
 namespace IXDETEC.ToolModelClass
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IXDETEC.Classes;
-using IXDETEC.Classes.ATCommandUtils;
+using static IXDETEC.Classes.ATCommandUtils;
 using IXDETEC.Classes.GeneralClasses;
 using IXDETEC.Enums;
 using IXDETEC.Interfaces;

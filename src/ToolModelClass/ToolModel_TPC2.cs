@@ -1,6 +1,6 @@
 using System.Linq;
 using IXDETEC.Classes;
-using IXDETEC.Classes.ATCommandUtils;
+using static IXDETEC.Classes.ATCommandUtils;
 using IXDETEC.Classes.GeneralClasses;
 using IXDETEC.Enums;
 using IXDETEC.Interfaces;

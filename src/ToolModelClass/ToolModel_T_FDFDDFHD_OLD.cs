@@ -1,5 +1,5 @@
 using IXDETEC.Classes;
-using IXDETEC.Classes.ATCommandUtils;
+using static IXDETEC.Classes.ATCommandUtils;
 using IXDETEC.Enums;
 using IXDETEC.Interfaces;
 using IXDETEC.Properties;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using IXDETEC.Classes;
 using IXDETEC.Enums;
-using IXDETEC.Widget;
+using IXDETEC.Interfaces;
 
 namespace IXDETEC.ToolModelClass
 {
@@ -9,7 +9,7 @@ namespace IXDETEC.ToolModelClass
     /// Settings model shared by the T_FD_NEW and T_FDD_NEW tool models; any other model is rejected
     /// when constructed.
     /// </summary>
-    internal class ToolModel_T_FDFDD_NEW : BaseToolModel
+    internal class ToolModel_T_FDFDD_NEW : BaseToolModel, DoubleTISettingInterface
     {
         public ToolModel_T_FDFDD_NEW(ToolModelItem toolModel) : base(toolModel)
         {
@@ -46,10 +46,7 @@ namespace IXDETEC.ToolModelClass
             // request commands are built in.
             return new List<SettingValueEnum>()
             {
-                SettingValueEnum.Group,
-                SettingValueEnum.JudgeCode,
-                SettingValueEnum.ID,
-                SettingValueEnum.Alphanumeric,
+                SettingValueEnum.ALL_GJIA,
                 SettingValueEnum.AutoPowerOFF,
                 SettingValueEnum.CommunicationFormat,
                 SettingValueEnum.PowerSaveMode
@@ -92,8 +89,22 @@ namespace IXDETEC.ToolModelClass
 
             foreach (CommandItem cmd in commandRequestItem)
             {
+                list.Add(ATCommandUtils.SettingCommandUtils.GetSettingCommand(cmd));
             }
 
+            return list.ToArray();
+        }
+
+        // Double tightening settings; only T_FDD_NEW has the tab
+        public SettingValueEnum[] GetDoubleTISettingValueEnum()
+        {
+            List<SettingValueEnum> list = new List<SettingValueEnum>();
+            if (ToolModel.TmEnum == ToolModelEnum.T_FDD_NEW)
+            {
+                list.Add(SettingValueEnum.ModelCode);
+                list.Add(SettingValueEnum.TriggerTorque);
+                list.Add(SettingValueEnum.DoubleDetectionLimit);
+            }
             return list.ToArray();
         }
     }

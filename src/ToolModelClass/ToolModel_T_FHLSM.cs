@@ -1,5 +1,5 @@
 using IXDETEC.Classes;
-using IXDETEC.Classes.ATCommandUtils;
+using static IXDETEC.Classes.ATCommandUtils;
 using IXDETEC.Enums;
 using IXDETEC.Interfaces;
 using IXDETEC.Properties;
@@ -10,9 +10,9 @@ using System.Linq;
 namespace IXDETEC.ToolModelClass
 {
     /// <summary>
-    /// T型の機種
+    /// T型の機種 (ATコマンド: T-FHLSM, T-TDFHM, T-FH/T-FHW) の共通部分
     /// </summary>
-    public class ToolModel_T_FHLSM : BaseToolModel, DoubleTISettingInterface, MakerSettingInterface
+    public abstract class BaseToolModel_T : BaseToolModel, DoubleTISettingInterface, MakerSettingInterface
     {
         /// <summary>
         /// T型の問い合わせコマンドリスト
@@ -27,8 +27,8 @@ namespace IXDETEC.ToolModelClass
         /// <summary>
         /// コンストラクタ
         /// </summary>        
-        public ToolModel_T_FHLSM()
-            : base(new ToolModelItem() { TmEnum = ToolModelEnum.T_FHLSM })
+        protected BaseToolModel_T(ToolModelItem toolModelItem)
+            : base(toolModelItem)
         {
             // 特になし
         }
@@ -79,8 +79,7 @@ namespace IXDETEC.ToolModelClass
             List<string> requestCommandList = new List<string>();
             foreach (SettingValueEnum requestCommandEnum in requestCommandEnumList)
             {
-                // T_FHW is given its own CT21 read, but the constructor always sets T_FHLSM, so
-                // this branch runs only if TmEnum is changed later.
+                // A T-FHW (ToolModel_T_FHFHW_NEW) reads its TI spin count with CT21.
                 if (ToolModel.TmEnum == ToolModelEnum.T_FHW && requestCommandEnum == SettingValueEnum.TISpinCount)
                 {
                     requestCommandList.Add("CT21");
@@ -193,12 +192,31 @@ namespace IXDETEC.ToolModelClass
         /// 設置者用の表示をする設定の場所判別リストの取得
         /// </summary>
         /// <returns></returns>
-        public SettingValueEnum[] GetMakerSettingItemsEnum()
+        public virtual SettingValueEnum[] GetMakerSettingItemsEnum()
         {
             return new List<SettingValueEnum>() { SettingValueEnum.CommunicationSpeed
                                                 , SettingValueEnum.PowerSaveMode
                                                 , SettingValueEnum.TISpinCount
                                                 , SettingValueEnum.Serial }.ToArray();
+        }
+    }
+
+    /// <summary>
+    /// T-FHLSM
+    /// </summary>
+    public class ToolModel_T_FHLSM : BaseToolModel_T
+    {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public ToolModel_T_FHLSM()
+            : this(new ToolModelItem() { TmEnum = ToolModelEnum.T_FHLSM })
+        {
+        }
+
+        protected ToolModel_T_FHLSM(ToolModelItem toolModelItem)
+            : base(toolModelItem)
+        {
         }
     }
 }

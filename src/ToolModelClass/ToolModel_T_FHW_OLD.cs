@@ -1,6 +1,5 @@
 using IXDETEC.Classes;
 using IXDETEC.Classes.GeneralClasses;
-using IXDETEC.CommCode;
 using IXDETEC.Enums;
 using IXDETEC.Interfaces;
 using IXDETEC.Properties;

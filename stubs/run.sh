@@ -1,0 +1,26 @@
+#!/bin/bash
+# Starts IXDETEC under Mono beside the stand-in torque wrench (stubs/wrench/wrench.py) on COM3.
+# Usage: stubs/run.sh [MODEL [wrench options]]   e.g. stubs/run.sh T-FHW --no-170   (default R-FH)
+# Run folder: $IXDETEC_RUN (default /tmp/ixdetec-run); it holds the data files under the names the
+# program opens there (C:\VALRILIX\IXDETEC\...), COM3, the logs; the build goes to its bin/.
+set -e
+here=$(cd "$(dirname "$0")" && pwd)
+repo=$(dirname "$here")
+model=${1:-R-FH}
+shift || true
+run=${IXDETEC_RUN:-/tmp/ixdetec-run}
+mkdir -p "$run"
+cd "$run"
+
+dotnet build "$repo/src/IXDETEC.csproj" -nologo -v q -p:BaseIntermediateOutputPath="$run/obj/" -p:OutputPath="$run/bin/"
+gcc -shared -fPIC -o "$run/ptyshim.so" "$here/ptyshim/ptyshim.c" -ldl
+
+xml=$(find "$repo" -name Torquewrench.xml -not -path "*/bin/*" -not -path "*/obj/*" | head -n 1)
+[ -n "$xml" ] && cp "$xml" 'C:\VALRILIX\IXDETEC\Torquewrench.xml'
+
+python3 "$here/wrench/wrench.py" "$model" COM3 --log "$run/wrench.log" "$@" &
+wrench=$!
+trap 'kill $wrench 2>/dev/null; wait $wrench 2>/dev/null' EXIT
+for _ in $(seq 50); do [ -e COM3 ] && break; sleep 0.1; done
+
+LD_PRELOAD="$run/ptyshim.so" mono bin/IXDETEC.exe
