@@ -104,7 +104,7 @@ namespace IXDETEC
             // 
             resources.ApplyResources(this.tpnl001, "tpnl001");
             this.tpnl001.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tpnl001.Controls.Add(this.cmbModelName, 0, 0);
+            this.tpnl001.Controls.Add(this.cmbModelName, 1, 0);
             this.tpnl001.Controls.Add(this.lblModelName, 0, 0);
             this.tpnl001.Controls.Add(this.btn001, 3, 0);
             this.tpnl001.Controls.Add(this.picModelName, 4, 0);

@@ -422,7 +422,7 @@ namespace IXDETEC
             // 
             resources.ApplyResources(this.tpnl011, "tpnl011");
             this.tpnl011.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tpnl011.Controls.Add(this.cmbUseFHMAndFHW, 0, 0);
+            this.tpnl011.Controls.Add(this.cmbUseFHMAndFHW, 1, 0);
             this.tpnl011.Controls.Add(this.lblFHMAndFHW, 0, 0);
             this.tpnl011.Controls.Add(this.picFHMAndFHW, 4, 0);
             this.tpnl011.Name = "tpnl011";

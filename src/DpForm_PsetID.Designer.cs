@@ -125,7 +125,7 @@ namespace IXDETEC
             // tpnl000
             // 
             resources.ApplyResources(this.tpnl000, "tpnl000");
-            this.tpnl000.Controls.Add(this.btnClear, 1, 0);
+            this.tpnl000.Controls.Add(this.btnClear, 2, 0);
             this.tpnl000.Controls.Add(this.label6, 0, 0);
             this.tpnl000.Controls.Add(this.cmbPsetID, 1, 0);
             this.tpnl000.Name = "tpnl000";
@@ -172,7 +172,7 @@ namespace IXDETEC
             // 
             this.tpnl001.BackColor = System.Drawing.Color.WhiteSmoke;
             resources.ApplyResources(this.tpnl001, "tpnl001");
-            this.tpnl001.Controls.Add(this.cmbModel, 0, 0);
+            this.tpnl001.Controls.Add(this.cmbModel, 1, 0);
             this.tpnl001.Controls.Add(this.lblModel, 0, 0);
             this.tpnl001.Controls.Add(this.picGroup, 3, 0);
             this.tpnl001.Name = "tpnl001";
@@ -267,7 +267,7 @@ namespace IXDETEC
             // 
             this.tpnl009.BackColor = System.Drawing.Color.WhiteSmoke;
             resources.ApplyResources(this.tpnl009, "tpnl009");
-            this.tpnl009.Controls.Add(this.lblSetTorque, 0, 0);
+            this.tpnl009.Controls.Add(this.lblSetTorque, 1, 0);
             this.tpnl009.Controls.Add(this.label2, 0, 0);
             this.tpnl009.Controls.Add(this.pictureBox8, 3, 0);
             this.tpnl009.Name = "tpnl009";
@@ -327,7 +327,7 @@ namespace IXDETEC
             // 
             this.tpnl008.BackColor = System.Drawing.Color.WhiteSmoke;
             resources.ApplyResources(this.tpnl008, "tpnl008");
-            this.tpnl008.Controls.Add(this.cmbPointPosition, 0, 0);
+            this.tpnl008.Controls.Add(this.cmbPointPosition, 1, 0);
             this.tpnl008.Controls.Add(this.lblPosition, 0, 0);
             this.tpnl008.Controls.Add(this.pictureBox7, 3, 0);
             this.tpnl008.Name = "tpnl008";
@@ -398,7 +398,7 @@ namespace IXDETEC
             // 
             this.tpnl006.BackColor = System.Drawing.Color.WhiteSmoke;
             resources.ApplyResources(this.tpnl006, "tpnl006");
-            this.tpnl006.Controls.Add(this.label1, 1, 0);
+            this.tpnl006.Controls.Add(this.label1, 2, 0);
             this.tpnl006.Controls.Add(this.lblUpperAngle, 0, 0);
             this.tpnl006.Controls.Add(this.txtUpperAngle, 1, 0);
             this.tpnl006.Controls.Add(this.pictureBox5, 3, 0);
@@ -436,7 +436,7 @@ namespace IXDETEC
             // 
             this.tpnl007.BackColor = System.Drawing.Color.WhiteSmoke;
             resources.ApplyResources(this.tpnl007, "tpnl007");
-            this.tpnl007.Controls.Add(this.label3, 1, 0);
+            this.tpnl007.Controls.Add(this.label3, 2, 0);
             this.tpnl007.Controls.Add(this.lblLowerAngle, 0, 0);
             this.tpnl007.Controls.Add(this.txtLowerAngle, 1, 0);
             this.tpnl007.Controls.Add(this.pictureBox6, 3, 0);

@@ -1,0 +1,18 @@
+/* Stand-in for the one Windows User32.dll function the program calls (GetDCEx, from
+ * src/CustomControl/CenterImagePanel.cs), for Mono on X11. Under Mono's X11 driver a control's
+ * Handle is its X window; the device context handed back is a libgdiplus Graphics on that
+ * window, which is what Mono's Graphics.FromHdc takes. The region and flags are not used. */
+#include <X11/Xlib.h>
+
+extern int GdipCreateFromXDrawable_linux(Drawable drawable, Display *display, void **graphics);
+
+void *GetDCEx(void *hWnd, void *hRgn, int flags)
+{
+    static Display *display;
+    void *graphics = 0;
+    if (!display)
+        display = XOpenDisplay(0);
+    if (display)
+        GdipCreateFromXDrawable_linux((Drawable)hWnd, display, &graphics);
+    return graphics;
+}
