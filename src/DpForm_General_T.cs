@@ -901,6 +901,7 @@ namespace IXDETEC
                         //----------
 
                         case SettingValueEnum.PowerSaveMode:
+                            this.chkPowerSave.SetValueIndex(int.Parse(res.StrValue1));
                             break;
                     }
                 }

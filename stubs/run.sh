@@ -14,7 +14,7 @@ cd "$run"
 
 dotnet build "$repo/src/IXDETEC.csproj" -nologo -v q -p:BaseIntermediateOutputPath="$run/obj/" -p:OutputPath="$run/bin/"
 gcc -shared -fPIC -o "$run/ptyshim.so" "$here/ptyshim/ptyshim.c" -ldl
-gcc -shared -fPIC -o "$run/bin/libUser32.so" "$here/user32/user32.c" -lX11 -l:libgdiplus.so.0
+gcc -shared -fPIC -o "$run/bin/libUser32.so" "$here/user32/user32.c" -l:libX11.so.6 -l:libgdiplus.so.0
 
 xml=$(find "$repo" -name Torquewrench.xml -not -path "*/bin/*" -not -path "*/obj/*" | head -n 1)
 [ -n "$xml" ] && cp "$xml" 'C:\VALRILIX\IXDETEC\Torquewrench.xml'

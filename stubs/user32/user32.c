@@ -2,7 +2,10 @@
  * src/CustomControl/CenterImagePanel.cs), for Mono on X11. Under Mono's X11 driver a control's
  * Handle is its X window; the device context handed back is a libgdiplus Graphics on that
  * window, which is what Mono's Graphics.FromHdc takes. The region and flags are not used. */
-#include <X11/Xlib.h>
+typedef struct _XDisplay Display;
+typedef unsigned long Drawable;
+
+extern Display *XOpenDisplay(const char *name);
 
 extern int GdipCreateFromXDrawable_linux(Drawable drawable, Display *display, void **graphics);
 
