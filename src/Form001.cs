@@ -295,8 +295,6 @@ namespace IXDETEC
             {
                 this.m_childForm.TopLevel = false;
                 pnl001.Controls.Add(m_childForm);
-                m_childForm.Show();
-                m_childForm.BringToFront();
                 // Read and write are enabled only for tabs that implement DependencyFormInterface.
                 // After a tab change, read is highlighted.
                 if (!(m_childForm is DependencyFormInterface))
@@ -319,6 +317,10 @@ namespace IXDETEC
                     ChangeButtonColor(btn001, false);
                     ChangeButtonColor(btn002, true);
                 }
+                // Shown (where a tab reads its settings) follows the button setup above, as on
+                // Windows, which raises it later; Mono raises it inside Show().
+                m_childForm.Show();
+                m_childForm.BringToFront();
             }
         }
 
