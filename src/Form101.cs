@@ -130,7 +130,7 @@ namespace IXDETEC
                     // task.
                     this.Invoke(new Action(() =>
                     {
-                        cmb001.SelectedItem = comItem;
+                        cmb001.SelectedIndex = (comItem == null) ? -1 : cmb001.FindStringExact(comItem.name);
                         tpnl001.Visible = true;
                         btn001.Visible = true;
                         load001.Visible = false;
