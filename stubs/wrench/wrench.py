@@ -111,6 +111,8 @@ class Wrench:
             return "RE%s,%s" % (code, self.values.get(key) or ",".join(fields + [self.values[code]]))
         while fields and fields[-1] == "":
             fields.pop()  # five-field codes are sent with empty trailing fields
+        if not fields and code == "108":
+            fields = ["00"]  # "AT108," (the maker tab's count reset) clears the tightening count
         if not fields:
             return "RE004,ERROR"
         qualified = re.fullmatch(r"R\d+", fields[0]) or code == "182" or \

@@ -14,8 +14,77 @@ using Xunit;
 namespace IXDETEC.Tests
 {
     /// <summary>Settings > Language (Form102, Program's culture rule) and the forms' resources in both cultures.</summary>
+    [Collection("Wrench")]
     public class LanguageTests
     {
+        /// <summary>
+        /// Settings > Language: picks an entry in Form102 and presses OK, then Cancel on the restart question, which
+        /// leaves the choice for the next start.
+        /// </summary>
+        private static void ChooseLanguage(int index)
+        {
+            using (new MessageBoxes("btn002"))
+            using (var form = new Form102())
+            {
+                form.Show();
+                WrenchFixture.Get<ComboBox>(form, "cmb001").SelectedIndex = index;
+                WrenchFixture.Get<Button>(form, "btn001").PerformClick();
+                Assert.True(form.IsDisposed || !form.Visible);
+            }
+        }
+
+        /// <summary>Starts the program through its entry point and returns the UI culture its main window runs in.</summary>
+        private static string Start()
+        {
+            CultureInfo before = Thread.CurrentThread.CurrentUICulture;
+            string culture = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form main = Application.OpenForms.OfType<Form001>().FirstOrDefault(form => form.Visible);
+                    if (main != null && !Program.m_serialPortUtil.IsThreadRunningFlg)
+                    {
+                        culture = Thread.CurrentThread.CurrentUICulture.Name;
+                        main.Close();
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    typeof(Program).Assembly.EntryPoint.Invoke(null, null);
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentUICulture = before;
+                }
+            }
+            return culture;
+        }
+
+        [Fact]
+        public void ChosenLanguageIsSavedAndTheNextStartFollowsIt()
+        {
+            string saved = Properties.Settings.Default.Language;
+            try
+            {
+                ChooseLanguage(1);
+                Properties.Settings.Default.Reload();
+                Assert.Equal("Japanese", Properties.Settings.Default.Language);
+                Assert.Equal("ja", Start());
+
+                ChooseLanguage(0);
+                Properties.Settings.Default.Reload();
+                Assert.Equal("English", Properties.Settings.Default.Language);
+                Assert.Equal("en", Start());
+            }
+            finally
+            {
+                Properties.Settings.Default.Language = saved;
+                Properties.Settings.Default.Save();
+            }
+        }
+
         private static BaseToolModel Model(ToolModelEnum model)
         {
             return BaseToolModel.ToolModelClassFactory(new ToolModelItem { TmEnum = model });

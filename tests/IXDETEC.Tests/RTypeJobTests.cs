@@ -164,7 +164,7 @@ namespace IXDETEC.Tests
             using (var wrench = new WrenchFixture("M-FD"))
             using (var tab = wrench.Open(new DpForm_Channel(wrench.Main, wrench.ToolModel)))
             {
-                Assert.Equal(1, Get<ComboBox>(tab, "cmbPointNum").Items.Count);
+                Assert.Single(Get<ComboBox>(tab, "cmbPointNum").Items);
                 wrench.Read(tab);
                 Assert.Equal(new[] { "000", "000", "ABC1234" }, Texts(tab, "txtGroup", "txtID", "txtAlpha"));
 

@@ -36,7 +36,8 @@ namespace IXDETEC.Tests
         public Form001 Main { get; private set; }
 
         /// <param name="model">a wrench.py model name: R-FH, M-FD, R-FHD256, T-FH, ...</param>
-        public WrenchFixture(string model)
+        /// <param name="oldModel">for an old T tool (found as T_UNKNOWN_OLD), the model picked as in Form103</param>
+        public WrenchFixture(string model, ToolModelEnum oldModel = ToolModelEnum.NONE)
         {
             int port = Interlocked.Increment(ref s_nextPort);
             m_link = Path.Combine(Environment.CurrentDirectory, "COM" + port);
@@ -53,7 +54,7 @@ namespace IXDETEC.Tests
             ToolModelItem found = new ToolModelItem();
             Program.m_serialPortUtil.AutoSearchConnectingTool((comItem, toolModelItem) => found = toolModelItem);
             Assert.Equal(port, Program.m_serialPortUtil.m_checkedCOMNumber);
-            ToolModel = BaseToolModel.ToolModelClassFactory(found);
+            ToolModel = BaseToolModel.ToolModelClassFactory(found.TmEnum == ToolModelEnum.T_UNKNOWN_OLD ? new ToolModelItem { TmEnum = oldModel } : found);
 
             // Form001 answers a tab's own requests (Form001.SendCommand) through its window and its connected model
             Main = new Form001();
