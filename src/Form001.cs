@@ -1432,7 +1432,7 @@ namespace IXDETEC
 
         private void pic001_Click(object sender, EventArgs e)
         {
-            // Clicks count only when no tool is connected and the maker flag is off. The fifth
+            // Clicks count only when no tool is connected and the maker flag is off. The fourth
             // click opens the input dialog.
             if((m_toolModel == null) && (! m_isMakerSettingFlg))
             {

@@ -65,7 +65,9 @@ namespace IXDETEC.Tests
         private static Form001 Start(bool wait = true)
         {
             Form001 main = new Form001();
+            Get<Control>(main, "lbl002").TextChanged += (o, e) => System.IO.File.AppendAllText("/tmp/h11/dbg.txt", "lbl002 " + ((Control)o).Text + "\n" + Environment.StackTrace + "\n");
             main.Show();
+            System.IO.File.AppendAllText("/tmp/h11/dbg.txt", "shown\n");
             WaitFor(() => !wait || !Searching(main));
             return main;
         }
@@ -101,6 +103,8 @@ namespace IXDETEC.Tests
                 {
                     Assert.Equal(ShowName(ToolModelEnum.R_FH), ModelName(main));
                     Assert.Equal(port, Program.m_serialPortUtil.m_checkedCOMNumber);
+                    Control fp = Get<Control>(main, "fpnl001");
+                    System.IO.File.AppendAllText("/tmp/h11/dbg.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + main.Visible + " " + fp.Visible + " " + fp.Parent.Name + fp.Parent.Visible + " " + string.Join(",", fp.Controls.Cast<Control>().Select(c => c.Name + c.Visible)) + "\n");
                     Assert.Equal(ToolModelClass.BaseToolModel.ToolModelClassFactory(new ToolModelItem { TmEnum = ToolModelEnum.R_FH }).GetTabLabelEnumList().Length, VisibleTabs(main));
                     Assert.Equal(port, Settings.Default.COMNumber);
                 }
@@ -138,6 +142,8 @@ namespace IXDETEC.Tests
                 Assert.False(Get<Control>(main, "pic003").Visible);
                 Assert.Equal(0, VisibleTabs(main));
                 Assert.Equal(-1, Program.m_serialPortUtil.m_checkedCOMNumber);
+                System.IO.File.AppendAllText("/tmp/h11/dbg.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + "noport\n");
+                main.Close();
             }
         }
 

@@ -42,8 +42,9 @@ namespace IXDETEC.Tests
             {
                 timer.Tick += (sender, e) =>
                 {
+                    // Shown, and its search at start (no tool here) is over
                     Form main = Application.OpenForms.OfType<Form001>().FirstOrDefault(form => form.Visible);
-                    if (main != null && !Program.m_serialPortUtil.IsThreadRunningFlg)
+                    if (main != null && WrenchFixture.Get<Control>(main, "btn001").Enabled)
                     {
                         culture = Thread.CurrentThread.CurrentUICulture.Name;
                         main.Close();
@@ -187,6 +188,9 @@ namespace IXDETEC.Tests
                 Thread.CurrentThread.CurrentUICulture = before;
             }
             Assert.True(missing.Count == 0, string.Join("\n", missing));
+            // the two keys the code reads directly
+            Assert.NotNull(new ComponentResourceManager(typeof(Form001)).GetObject("stsLbl001.Image"));
+            Assert.NotNull(new ComponentResourceManager(typeof(DpForm_General_T)).GetString("picGroup.ToolTip"));
         }
     }
 }

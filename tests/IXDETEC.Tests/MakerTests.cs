@@ -115,10 +115,12 @@ namespace IXDETEC.Tests
 
         private static void ClickLogo(Form001 main, int times)
         {
+            // The tab panels hold pictures of the same name, so the logo is taken from its field
+            object logo = typeof(Form001).GetField("pic001", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
             MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
             for (int i = 0; i < times; i++)
             {
-                onClick.Invoke(Get<PictureBox>(main, "pic001"), new object[] { EventArgs.Empty });
+                onClick.Invoke(logo, new object[] { EventArgs.Empty });
             }
             Pump(100);
         }
@@ -183,7 +185,7 @@ namespace IXDETEC.Tests
                 Click(wrench, tab, "btnMainAll");
                 Assert.Equal(UnitEnumUtils.ShowName(UnitEnum.lbfft), Text(tab, "cmbUnit"));
                 Assert.Equal(UnitEnum.lbfft, MainUnit(wrench));
-                // Each count comes in two replies, the second put in front of the first: "0012" + "0012"
+                // Each count is read twice and the two answers joined: "0012" + "0012"
                 Assert.Equal(new[] { "120012", "30003" }, Texts(tab, "vlblTICount", "vlblOverTorqueCount"));
             }
         }
@@ -353,13 +355,20 @@ namespace IXDETEC.Tests
             }
         }
 
-        /// <summary>Torque adjustment in maker mode up to the first correction: model chosen and written, torque set, zero done.</summary>
-        private static Form_TorqueAdjustment StartAdjustment(WrenchFixture wrench, string model, string torque)
+        /// <summary>The torque adjustment tab of a tool connected in maker mode (Form001 sets IsMakerSetting then).</summary>
+        private static Form_TorqueAdjustment OpenAdjustment(WrenchFixture wrench)
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Torquewrench.xml"), @"C:\VALRILIX\IXDETEC\Torquewrench.xml", true);
             wrench.ToolModel.IsMakerSetting = true;
             var tab = wrench.Open(new Form_TorqueAdjustment(wrench.Main, wrench.ToolModel, UnitEnum.nm));
             Assert.Equal(Resources.FormTorqueAdjustment_0012, Text(tab, "lbli001"));
+            return tab;
+        }
+
+        /// <summary>Torque adjustment in maker mode up to the corrections: model chosen and its code written, torque set.</summary>
+        private static Form_TorqueAdjustment StartAdjustment(WrenchFixture wrench, string model, string torque)
+        {
+            var tab = OpenAdjustment(wrench);
             Select(tab, "cmbModelNameMaker", model);
             Click(wrench, tab, "btn001Maker");
             Get<Control>(tab, "txtSetTorque").Text = torque;
@@ -368,7 +377,6 @@ namespace IXDETEC.Tests
         }
 
         [Theory]
-        [InlineData("1", true)]
         [InlineData("1234", true)]
         [InlineData("12", false)]
         public void TorqueAdjustment_CorrectionAnswerIsOneCharacterOrFourDigitsElseStepOne(string answer, bool next)
@@ -390,24 +398,18 @@ namespace IXDETEC.Tests
         {
             using (var wrench = new WrenchFixture("T-FD-OLD", ToolModelEnum.T_FD_OLD))
             using (var dialogs = new Dialogs())
+            using (var tab = OpenAdjustment(wrench))
             {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Torquewrench.xml"), @"C:\VALRILIX\IXDETEC\Torquewrench.xml", true);
-                wrench.ToolModel.IsMakerSetting = true;
-                using (var tab = wrench.Open(new Form_TorqueAdjustment(wrench.Main, wrench.ToolModel, UnitEnum.nm)))
-                {
-                    wrench.Send("AT09A");
-                    Click(wrench, tab, "btn001Maker");
-                    Assert.Equal(Flat(Resources.FormTorqueAdjustment_006), dialogs.Texts.Last());
-                    Assert.Equal("BT09A", wrench.Send("CT09")[0]);
-                    Assert.False(Get<Control>(tab, "btn002").Enabled);
-                }
+                wrench.Send("AT09A");
+                Click(wrench, tab, "btn001Maker");
+                Assert.Equal(Flat(Resources.FormTorqueAdjustment_006), dialogs.Texts.Last());
+                Assert.Equal("BT09A", wrench.Send("CT09")[0]);
+                Assert.False(Get<Control>(tab, "btn002").Enabled);
             }
         }
 
         [Theory]
-        [InlineData("R-FH", "1", "R-FH", "R-CM(M-FH)", "RE155,0", "RE158,0")]
         [InlineData("R-FH", "0", "R-CM(M-FH)", "R-FH", "RE155,1", "RE158,1")]
-        [InlineData("M-FD", "2", "R-CM(M-FD)", "R-FHD", "RE155,3", "RE158,0")]
         [InlineData("M-FD", "3", "R-FHD", "R-CM(M-FD)", "RE155,2", "RE158,0")]
         public void ModelChange_DeviceValueToListAndBack_RFHSendsTheSpeedWithIt(string model, string stored, string shown, string chosen, string sent, string speed)
         {

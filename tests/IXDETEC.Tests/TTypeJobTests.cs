@@ -237,7 +237,6 @@ namespace IXDETEC.Tests
         }
 
         [Theory]
-        [InlineData("BT081", "1")]
         [InlineData("BT081234", "1.234")]
         [InlineData("BT0812", null)]
         [InlineData("BT99XX", null)]

@@ -62,6 +62,8 @@ namespace IXDETEC.Tests
                 Set(tab, "txtStaNum", "345");
                 Set(tab, "txtSysType", "7");
                 Set(tab, "txtSysName", "LINE A");
+                // The clock sent is the one the screen shows, which the form's timer fills
+                WaitFor(() => Get<Control>(tab, "Lbl001").Text != "");
                 wrench.Write(tab);
                 wrench.Read(tab);
                 Assert.Equal(new[] { 2, 5, 3, 2, 1 }, Indexes(tab, combos));
