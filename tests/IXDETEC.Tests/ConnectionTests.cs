@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using IXDETEC.CustomControl;
 using IXDETEC.Enums;
 using IXDETEC.Properties;
+using IXDETEC.ToolModelClass;
 using Xunit;
 using static IXDETEC.Tests.WrenchFixture;
 
@@ -15,34 +18,51 @@ namespace IXDETEC.Tests
     /// <summary>
     /// Finding the tool, as the main window does it: the search at start and by its button, cancel, disconnect,
     /// closing during a search, the COM dialog, the version dialog, Config.txt's wait time, the old T model and
-    /// unit choices. Form001 is built and shown as Program.Main runs it; its Load starts the search.
+    /// unit choices. The window runs as Program.Main runs Form001 (Application.Run on a thread of its own); its
+    /// Load starts the search.
     /// </summary>
     [Collection("Wrench")]
     public class ConnectionTests
     {
         private const string ConfigFile = @"C:\VALRILIX\IXDETEC\Config.txt";
 
-        /// <summary>Closes (or hands to answer) each modal dialog that opens while it lives, and records its texts.</summary>
-        private sealed class Dialogs : IDisposable
+        /// <summary>
+        /// Test helper: runs a form with Application.Run on an STA thread of its own, answers each modal dialog
+        /// that opens over it (by default closing it) and records its type and texts.
+        /// </summary>
+        private sealed class Ui<T> : IDisposable where T : Form
         {
-            private readonly Timer m_timer = new Timer { Interval = 50 };
-            private readonly List<Form> m_handled = new List<Form>();
-            public readonly List<string> Seen = new List<string>();
+            private readonly Thread m_thread;
+            private readonly List<string> m_dialogs = new List<string>();
+            public T Form { get; private set; }
 
-            public Dialogs(Action<Form> answer = null)
+            public Ui(Func<T> create, Action<Form> answer = null)
             {
-                m_timer.Tick += (sender, e) =>
+                ManualResetEventSlim shown = new ManualResetEventSlim();
+                m_thread = new Thread(() =>
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !m_handled.Contains(f));
-                    if (dialog == null)
+                    Form = create();
+                    List<Form> handled = new List<Form>();
+                    using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
                     {
-                        return;
+                        timer.Tick += (sender, e) =>
+                        {
+                            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !handled.Contains(f));
+                            if (dialog != null)
+                            {
+                                handled.Add(dialog);
+                                lock (m_dialogs) m_dialogs.Add(dialog.GetType().Name + ":" + string.Join("|", All(dialog).Select(c => c.Text)));
+                                (answer ?? (f => f.Close()))(dialog);
+                            }
+                        };
+                        timer.Start();
+                        Form.Shown += (sender, e) => shown.Set();
+                        Application.Run(Form);
                     }
-                    m_handled.Add(dialog);
-                    Seen.Add(dialog.GetType().Name + ":" + string.Join("|", All(dialog).Select(c => c.Text)));
-                    (answer ?? (f => f.Close()))(dialog);
-                };
-                m_timer.Start();
+                });
+                m_thread.SetApartmentState(ApartmentState.STA);
+                m_thread.Start();
+                Assert.True(shown.Wait(20000));
             }
 
             private static IEnumerable<Control> All(Control parent)
@@ -50,10 +70,65 @@ namespace IXDETEC.Tests
                 return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
             }
 
+            public string[] Dialogs
+            {
+                get { lock (m_dialogs) return m_dialogs.ToArray(); }
+            }
+
+            /// <summary>Runs f on the form's thread.</summary>
+            public TResult Do<TResult>(Func<TResult> f)
+            {
+                return (TResult)Form.Invoke(f);
+            }
+
+            public void Do(Action action)
+            {
+                Form.Invoke(action);
+            }
+
+            public string Text(string control)
+            {
+                return Do(() => Get<Control>(Form, control).Text);
+            }
+
+            public bool Visible(string control)
+            {
+                return Do(() => Get<Control>(Form, control).Visible);
+            }
+
+            public void Until(Func<bool> done)
+            {
+                Stopwatch watch = Stopwatch.StartNew();
+                while (!Do(done))
+                {
+                    Assert.True(watch.ElapsedMilliseconds < 20000, "timed out");
+                    Thread.Sleep(20);
+                }
+            }
+
             public void Dispose()
             {
-                m_timer.Dispose();
+                try
+                {
+                    Do(() => Form.Close());
+                }
+                catch (InvalidOperationException)
+                {
+                    // the form has closed already
+                }
+                Assert.True(m_thread.Join(20000));
             }
+        }
+
+        /// <summary>Starts the main window and waits until its search at start has ended.</summary>
+        private static Ui<Form001> Start(Action<Form> answer = null, bool wait = true)
+        {
+            Ui<Form001> ui = new Ui<Form001>(() => new Form001(), answer);
+            if (wait)
+            {
+                ui.Until(() => !Searching(ui.Form));
+            }
+            return ui;
         }
 
         private static bool Searching(Form001 main)
@@ -61,35 +136,19 @@ namespace IXDETEC.Tests
             return Get<Control>(main, "stsLbl001").Text == Resources.Form001_stsLbl001_002;
         }
 
-        /// <summary>Shows the main window; with wait, until its search has ended.</summary>
-        private static Form001 Start(bool wait = true)
-        {
-            Form001 main = new Form001();
-            Get<Control>(main, "lbl002").TextChanged += (o, e) => System.IO.File.AppendAllText("/tmp/h11/dbg.txt", "lbl002 " + ((Control)o).Text + "\n" + Environment.StackTrace + "\n");
-            main.Show();
-            System.IO.File.AppendAllText("/tmp/h11/dbg.txt", "shown\n");
-            WaitFor(() => !wait || !Searching(main));
-            return main;
-        }
-
-        private static string ModelName(Form001 main)
-        {
-            return Get<Control>(main, "lbl002").Text;
-        }
-
         private static string ShowName(ToolModelEnum model)
         {
             return ToolModelEnumUtils.ShowName(new ToolModelItem { TmEnum = model });
         }
 
-        private static int VisibleTabs(Form001 main)
+        private static int VisibleTabs(Ui<Form001> ui)
         {
-            return Get<Control>(main, "fpnl001").Controls.Cast<Control>().Count(tab => tab.Visible);
+            return ui.Do(() => Get<Control>(ui.Form, "fpnl001").Controls.Cast<Control>().Count(tab => tab.Visible));
         }
 
-        private static void Click(Form001 main, string button)
+        private static void Click(Ui<Form001> ui, string button)
         {
-            Get<CenterImagePanel>(main, button).PerformClick();
+            ui.Do(() => Get<CenterImagePanel>(ui.Form, button).PerformClick());
         }
 
         [Fact]
@@ -99,13 +158,11 @@ namespace IXDETEC.Tests
             {
                 int port = Program.m_serialPortUtil.m_checkedCOMNumber;
                 Settings.Default.COMNumber = 0;
-                using (Form001 main = Start())
+                using (Ui<Form001> ui = Start())
                 {
-                    Assert.Equal(ShowName(ToolModelEnum.R_FH), ModelName(main));
+                    Assert.Equal(ShowName(ToolModelEnum.R_FH), ui.Text("lbl002"));
                     Assert.Equal(port, Program.m_serialPortUtil.m_checkedCOMNumber);
-                    Control fp = Get<Control>(main, "fpnl001");
-                    System.IO.File.AppendAllText("/tmp/h11/dbg.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + main.Visible + " " + fp.Visible + " " + fp.Parent.Name + fp.Parent.Visible + " " + string.Join(",", fp.Controls.Cast<Control>().Select(c => c.Name + c.Visible)) + "\n");
-                    Assert.Equal(ToolModelClass.BaseToolModel.ToolModelClassFactory(new ToolModelItem { TmEnum = ToolModelEnum.R_FH }).GetTabLabelEnumList().Length, VisibleTabs(main));
+                    Assert.Equal(BaseToolModel.ToolModelClassFactory(new ToolModelItem { TmEnum = ToolModelEnum.R_FH }).GetTabLabelEnumList().Length, VisibleTabs(ui));
                     Assert.Equal(port, Settings.Default.COMNumber);
                 }
             }
@@ -115,16 +172,16 @@ namespace IXDETEC.Tests
         public void Disconnect_ThenSearchButton_FindsTheToolAgain()
         {
             using (new WrenchFixture("M-FD"))
-            using (Form001 main = Start())
+            using (Ui<Form001> ui = Start())
             {
-                Click(main, "btn003");
-                Assert.Equal("?", ModelName(main));
-                Assert.Equal(0, VisibleTabs(main));
-                Assert.Equal(Resources.Form001_stsLbl001_001, Get<Control>(main, "stsLbl001").Text);
+                Click(ui, "btn003");
+                Assert.Equal("?", ui.Text("lbl002"));
+                Assert.Equal(0, VisibleTabs(ui));
+                Assert.Equal(Resources.Form001_stsLbl001_001, ui.Text("stsLbl001"));
 
-                Click(main, "btn001");
-                WaitFor(() => !Searching(main));
-                Assert.Equal(ShowName(ToolModelEnum.R_FD), ModelName(main));
+                Click(ui, "btn001");
+                ui.Until(() => !Searching(ui.Form));
+                Assert.Equal(ShowName(ToolModelEnum.R_FD), ui.Text("lbl002"));
             }
         }
 
@@ -132,18 +189,16 @@ namespace IXDETEC.Tests
         [Fact]
         public void SearchFindingNoPort_LeavesTheWindowDisconnected()
         {
-            using (Form001 main = Start())
+            using (Ui<Form001> ui = Start())
             {
-                Assert.Equal(Resources.Form001_stsLbl001_001, Get<Control>(main, "stsLbl001").Text);
-                Assert.Equal("?", ModelName(main));
-                Assert.True(Get<Control>(main, "btn001").Enabled);
-                Assert.False(Get<Control>(main, "btn002").Enabled);
-                Assert.False(Get<Control>(main, "btn003").Visible);
-                Assert.False(Get<Control>(main, "pic003").Visible);
-                Assert.Equal(0, VisibleTabs(main));
+                Assert.Equal(Resources.Form001_stsLbl001_001, ui.Text("stsLbl001"));
+                Assert.Equal("?", ui.Text("lbl002"));
+                Assert.True(ui.Do(() => Get<Control>(ui.Form, "btn001").Enabled));
+                Assert.False(ui.Do(() => Get<Control>(ui.Form, "btn002").Enabled));
+                Assert.False(ui.Visible("btn003"));
+                Assert.False(ui.Visible("pic003"));
+                Assert.Equal(0, VisibleTabs(ui));
                 Assert.Equal(-1, Program.m_serialPortUtil.m_checkedCOMNumber);
-                System.IO.File.AppendAllText("/tmp/h11/dbg.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + "noport\n");
-                main.Close();
             }
         }
 
@@ -154,24 +209,22 @@ namespace IXDETEC.Tests
         public void CancelOrClose_DuringSearch_StopsIt(bool close)
         {
             using (new WrenchFixture("T-FD-OLD", ToolModelEnum.T_FD_OLD))
-            using (Dialogs dialogs = new Dialogs())
-            using (Form001 main = Start(false))
+            using (Ui<Form001> ui = Start(wait: false))
             {
                 Classes.SerialPortUtils search = Program.m_serialPortUtil;
-                WaitFor(() => search.IsThreadRunningFlg);
+                ui.Until(() => search.IsThreadRunningFlg);
                 if (close)
                 {
-                    main.Close();
-                    Assert.True(main.IsDisposed);
+                    ui.Do(() => ui.Form.Close());
                 }
                 else
                 {
-                    Click(main, "btn002");
-                    Assert.Equal("?", ModelName(main));
+                    Click(ui, "btn002");
+                    Assert.Equal("?", ui.Text("lbl002"));
                 }
                 Assert.False(search.IsThreadRunningFlg);
                 Assert.Equal(-1, search.m_checkedCOMNumber);
-                Assert.Empty(dialogs.Seen);
+                Assert.Empty(ui.Dialogs);
             }
         }
 
@@ -179,26 +232,25 @@ namespace IXDETEC.Tests
         public void COMSetting_ListsWarnsAutoDetectsAndSaves()
         {
             using (new WrenchFixture("R-FH"))
-            using (Dialogs dialogs = new Dialogs())
-            using (Form101 form = new Form101())
             {
                 string port = "COM" + Program.m_serialPortUtil.m_checkedCOMNumber;
                 Settings.Default.COMNumber = 0;
-                form.Show();
-                ComboBox list = Get<ComboBox>(form, "cmb001");
-                Button ok = Get<Button>(form, "btn001");
-                WaitFor(() => ok.Visible);
-                Assert.Contains(port, list.Items.Cast<object>().Select(item => item.ToString()));
+                using (Ui<Form101> ui = new Ui<Form101>(() => new Form101()))
+                {
+                    Func<bool> listed = () => Get<Button>(ui.Form, "btn001").Visible;
+                    ui.Until(listed);
+                    Assert.Contains(port, ui.Do(() => Get<ComboBox>(ui.Form, "cmb001").Items.Cast<object>().Select(item => item.ToString()).ToArray()));
 
-                ok.PerformClick();
-                Assert.Contains(Resources.Form101_001, dialogs.Seen.Single());
-                Assert.False(form.IsDisposed);
+                    ui.Do(() => Get<Button>(ui.Form, "btn001").PerformClick());
+                    Assert.Contains(Resources.Form101_001, ui.Dialogs.Single());
+                    Assert.False(ui.Form.IsDisposed);
 
-                Get<Button>(form, "btn003").PerformClick();
-                WaitFor(() => ok.Visible);
-                Assert.Equal(port, list.SelectedItem.ToString());
-                ok.PerformClick();
-                Assert.Equal(port, "COM" + Settings.Default.COMNumber);
+                    ui.Do(() => Get<Button>(ui.Form, "btn003").PerformClick());
+                    ui.Until(listed);
+                    Assert.Equal(port, ui.Text("cmb001"));
+                    ui.Do(() => Get<Button>(ui.Form, "btn001").PerformClick());
+                    Assert.Equal(port, "COM" + Settings.Default.COMNumber);
+                }
             }
         }
 
@@ -207,22 +259,26 @@ namespace IXDETEC.Tests
         [InlineData("T-FD", ToolModelEnum.T_FD_NEW, "ABC1234", false)]
         public void VersionDialog_ShowsModelSerialVersionAndRClock(string wrenchModel, ToolModelEnum model, string serial, bool rType)
         {
-            Form dialog = null;
+            Func<Form, string, string> text = (dialog, name) => Get<Control>(dialog, name).Text;
+            string[] seen = null;
+            bool clockShown = false;
             using (new WrenchFixture(wrenchModel))
-            using (Form001 main = Start())
-            using (new Dialogs(f => { dialog = f; f.Close(); }))
+            using (Ui<Form001> ui = Start(dialog =>
             {
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(main, "pic003"), new object[] { EventArgs.Empty });
-                WaitFor(() => dialog != null);
-                Assert.IsType<Form201>(dialog);
-                Assert.Equal(ShowName(model), Get<Control>(dialog, "vlblModelName").Text);
-                Assert.Equal(serial, Get<Control>(dialog, "vlblSerial").Text);
-                Assert.Equal(!rType, Get<Control>(dialog, "lblSerial").Text == Resources.ItemName_Alphanumeric);
-                Assert.Equal("1.20", Get<Control>(dialog, "vlblSoftVersion").Text);
-                Assert.Equal(rType, Get<Control>(dialog, "tpnl004").Visible);
+                seen = new[] { dialog.GetType().Name, text(dialog, "vlblModelName"), text(dialog, "vlblSerial"), text(dialog, "lblSerial"), text(dialog, "vlblSoftVersion"), text(dialog, "vlblDateTime") };
+                clockShown = Get<Control>(dialog, "tpnl004").Visible;
+                dialog.Close();
+            }))
+            {
+                ui.Do(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(ui.Form, "pic003"), new object[] { EventArgs.Empty }));
+                ui.Until(() => seen != null);
+                Assert.Equal(new[] { "Form201", ShowName(model), serial }, seen.Take(3));
+                Assert.Equal(!rType, seen[3] == Resources.ItemName_Alphanumeric);
+                Assert.Equal("1.20", seen[4]);
+                Assert.Equal(rType, clockShown);
                 if (rType)
                 {
-                    Assert.Equal(DateTime.Now, DateTime.Parse(Get<Control>(dialog, "vlblDateTime").Text), TimeSpan.FromMinutes(1));
+                    Assert.Equal(DateTime.Now, DateTime.Parse(seen[5]), TimeSpan.FromMinutes(1));
                 }
             }
         }
@@ -235,11 +291,10 @@ namespace IXDETEC.Tests
             File.WriteAllText(ConfigFile, firstLine + "\r\n");
             try
             {
-                using (Dialogs dialogs = new Dialogs())
-                using (Form001 main = Start())
+                using (Ui<Form001> ui = Start())
                 {
-                    Assert.EndsWith(titleEnd, main.Text);
-                    Assert.Equal(warnings, dialogs.Seen.Count);
+                    Assert.EndsWith(titleEnd, ui.Do(() => ui.Form.Text));
+                    Assert.Equal(warnings, ui.Dialogs.Length);
                 }
             }
             finally
@@ -252,16 +307,15 @@ namespace IXDETEC.Tests
         public void OldTTool_AsksTheModelThenTheUnit()
         {
             using (new WrenchFixture("T-FD-OLD", ToolModelEnum.T_FD_OLD))
-            using (Dialogs dialogs = new Dialogs(f =>
+            using (Ui<Form001> ui = Start(dialog =>
             {
-                Get<ComboBox>(f, "cmb001").SelectedIndex = 1;
-                Get<Button>(f, "btn001").PerformClick();
+                Get<ComboBox>(dialog, "cmb001").SelectedIndex = 1;
+                Get<Button>(dialog, "btn001").PerformClick();
             }))
-            using (Form001 main = Start())
             {
-                Assert.Equal(new[] { "Form103", "Form104" }, dialogs.Seen.Select(seen => seen.Split(':')[0]));
-                Assert.Equal(ShowName(ToolModelEnum.T_FD_OLD), ModelName(main));
-                Assert.Equal(UnitEnum.kgfcm, typeof(Form001).GetField("m_unit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main));
+                Assert.Equal(new[] { "Form103", "Form104" }, ui.Dialogs.Select(seen => seen.Split(':')[0]));
+                Assert.Equal(ShowName(ToolModelEnum.T_FD_OLD), ui.Text("lbl002"));
+                Assert.Equal(UnitEnum.kgfcm, ui.Do(() => typeof(Form001).GetField("m_unit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ui.Form)));
             }
         }
     }
