@@ -169,6 +169,7 @@ namespace IXDETEC.Tests
                 Set(tab, "txtLowerTorque", "0");
                 Select(tab, "cmbPointPosition", position);
                 Assert.Equal(shown, Get<Control>(tab, "txtUpperTorque").Text);
+                Set(tab, "txtUpperTorque", typed);
                 Assert.Equal(new[] { "AT182,001," + sent + ",0000.00,0000.00,000,000,000,05," + position }, tab.GetAllSettingCommand());
             }
         }
