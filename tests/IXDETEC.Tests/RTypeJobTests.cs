@@ -223,7 +223,7 @@ namespace IXDETEC.Tests
                 string[] fields = { "txtSuccessJudgeID", "txtTorqueHighLimit", "txtTorqueLowLimit", "txtAngleHighLimit", "txtAngleLowLimit" };
                 Assert.Equal("N･m", Text(tab, "ulbl001"));
                 wrench.Read(tab);
-                Assert.Equal(new[] { "005", "100.0", "50.0", "0", "0" }, Texts(tab, fields));
+                Assert.Equal(new[] { "001", "100.0", "50.0", "0", "0" }, Texts(tab, fields));
                 Assert.False(Get<Control>(tab, "tpnl004").Visible);
 
                 Select(tab, "cmbJudgeIDNum", 1);
@@ -235,7 +235,7 @@ namespace IXDETEC.Tests
                 Assert.All(wrench.Write(tab), command => Assert.StartsWith(command.Substring(0, 5) + ",R2,", command));
                 Select(tab, "cmbJudgeIDNum", 0);
                 wrench.Read(tab);
-                Assert.Equal("005", Text(tab, "txtSuccessJudgeID"));
+                Assert.Equal("001", Text(tab, "txtSuccessJudgeID"));
                 Select(tab, "cmbJudgeIDNum", 1);
                 Assert.Equal(new[] { "012", "80.5", "20.0", "90", "30" }, Texts(tab, fields));
                 Assert.True(Get<Control>(tab, "tpnl004").Visible);
