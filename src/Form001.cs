@@ -804,7 +804,9 @@ namespace IXDETEC
             {
                 Program.m_serialPortUtil.AutoSearchConnectingTool((comItem, toolModelItem) =>
                 {
-                    this.Invoke(new Action(() =>
+                    // Posted and waited for, not Invoke: Mono raises Load while the window is still
+                    // being created, and until that ends Invoke runs the delegate on this thread.
+                    this.EndInvoke(this.BeginInvoke(new Action(() =>
                     {
                         if (comItem != null)
                         {
@@ -882,7 +884,7 @@ namespace IXDETEC
                             ChangeButtonColor(btn001, false);
                             ChangeButtonColor(btn002, false);
                         }
-                    }));
+                    })));
                 });
             });
         }
