@@ -1,6 +1,3 @@
-using System;
-using System.IO;
-
 namespace IXDETEC.Classes.GeneralClasses
 {
     /// <summary>
@@ -8,25 +5,13 @@ namespace IXDETEC.Classes.GeneralClasses
     /// </summary>
     public static class COMLog
     {
-        private static readonly object m_lock = new object();
-
         /// <summary>
         /// Appends one sent or received line with a time stamp to COMLog.txt in the program
         /// folder. A failure to write is swallowed so the communication goes on.
         /// </summary>
         public static void WriteLog(string line)
         {
-            try
-            {
-                lock (m_lock)
-                {
-                    File.AppendAllText(Program.FolderPath + "COMLog.txt",
-                        DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff") + " " + line + Environment.NewLine);
-                }
-            }
-            catch
-            {
-            }
+            ErrorLog.Append("COMLog.txt", line);
         }
     }
 }

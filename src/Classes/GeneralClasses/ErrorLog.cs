@@ -16,12 +16,21 @@ namespace IXDETEC.Classes.GeneralClasses
         /// </summary>
         public static void Write(Exception ex)
         {
+            Append("ErrorLog.txt", ex.ToString());
+        }
+
+        /// <summary>
+        /// Appends the text with a time stamp to a log file in the program folder; the error log
+        /// and the communication log (COMLog) both write through here.
+        /// </summary>
+        internal static void Append(string fileName, string text)
+        {
             try
             {
                 lock (m_lock)
                 {
-                    File.AppendAllText(Program.FolderPath + "ErrorLog.txt",
-                        DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff") + " " + ex + Environment.NewLine);
+                    File.AppendAllText(Program.FolderPath + fileName,
+                        DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff") + " " + text + Environment.NewLine);
                 }
             }
             catch
