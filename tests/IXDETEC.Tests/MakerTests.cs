@@ -59,16 +59,6 @@ namespace IXDETEC.Tests
             return text.Replace("\r", "").Replace("\n", "");
         }
 
-        private static string Text(Control form, string name)
-        {
-            return Get<Control>(form, name).Text;
-        }
-
-        private static string[] Texts(Control form, params string[] names)
-        {
-            return names.Select(name => Text(form, name)).ToArray();
-        }
-
         private static bool[] Enabled(Control form, params string[] names)
         {
             return names.Select(name => Get<Control>(form, name).Enabled).ToArray();
@@ -78,13 +68,6 @@ namespace IXDETEC.Tests
         {
             var combo = Get<ComboBox>(form, name);
             combo.SelectedIndex = combo.FindStringExact(item);
-        }
-
-        /// <summary>Presses a button and waits until Form001 is back from any command it sent.</summary>
-        private static void Click(WrenchFixture wrench, Control form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
-            WaitFor(() => Get<Control>(wrench.Main, "btn003").Enabled);
         }
 
         private static void Pump(int milliseconds)

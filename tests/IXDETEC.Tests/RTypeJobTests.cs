@@ -16,37 +16,9 @@ namespace IXDETEC.Tests
     [Collection("Wrench")]
     public class RTypeJobTests
     {
-        private static string Text(Control form, string name)
-        {
-            return Get<Control>(form, name).Text;
-        }
-
-        private static string[] Texts(Control form, params string[] names)
-        {
-            return names.Select(name => Text(form, name)).ToArray();
-        }
-
-        private static void Set(Control form, string name, string text)
-        {
-            Get<Control>(form, name).Text = text;
-        }
-
         private static int Index(Control form, string name)
         {
             return Get<ComboBox>(form, name).SelectedIndex;
-        }
-
-        private static void Select(Control form, string name, int index)
-        {
-            Get<ComboBox>(form, name).SelectedIndex = index;
-        }
-
-        /// <summary>The input warns with the field's name, and Form001 then sends nothing.</summary>
-        private static void AssertWarns(Interfaces.DependencyFormInterface tab, string label, string message = "")
-        {
-            var e = Assert.Throws<ErrorCheckException>(() => tab.GetAllSettingCommand());
-            Assert.StartsWith(Text((Control)tab, label) + " :", e.Message);
-            Assert.Contains(message, e.Message);
         }
 
         [Fact]

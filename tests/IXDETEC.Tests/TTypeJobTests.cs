@@ -28,11 +28,6 @@ namespace IXDETEC.Tests
                 Path.Combine(Environment.CurrentDirectory, @"C:\VALRILIX\IXDETEC\Torquewrench.xml"), true);
         }
 
-        private static string[] Texts(Control form, params string[] names)
-        {
-            return names.Select(name => Get<Control>(form, name).Text).ToArray();
-        }
-
         private static void Set(Control form, string name, object value)
         {
             Control control = Get<Control>(form, name);
@@ -49,13 +44,6 @@ namespace IXDETEC.Tests
         private static bool Visible(Control form, string name)
         {
             return Get<Control>(form, name).Visible;
-        }
-
-        /// <summary>Clicks a step button and waits until the command it sends through Form001 is answered.</summary>
-        private static void Click(WrenchFixture wrench, Control form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
-            WaitFor(() => wrench.Main.Controls.Find("btn003", true)[0].Enabled);
         }
 
         [Fact]

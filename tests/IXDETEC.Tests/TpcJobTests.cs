@@ -14,32 +14,9 @@ namespace IXDETEC.Tests
     [Collection("Wrench")]
     public class TpcJobTests
     {
-        private static string[] Texts(Control form, params string[] names)
-        {
-            return names.Select(name => Get<Control>(form, name).Text).ToArray();
-        }
-
         private static int[] Indexes(Control form, params string[] names)
         {
             return names.Select(name => Get<ComboBox>(form, name).SelectedIndex).ToArray();
-        }
-
-        private static void Set(Control form, string name, string text)
-        {
-            Get<Control>(form, name).Text = text;
-        }
-
-        private static void Select(Control form, string name, int index)
-        {
-            Get<ComboBox>(form, name).SelectedIndex = index;
-        }
-
-        /// <summary>The input warns with the field's name, and Form001 then sends nothing.</summary>
-        private static void AssertWarns(Interfaces.DependencyFormInterface tab, string label, string message = "")
-        {
-            var e = Assert.Throws<ErrorCheckException>(() => tab.GetAllSettingCommand());
-            Assert.StartsWith(Get<Control>((Control)tab, label).Text + " :", e.Message);
-            Assert.Contains(message, e.Message);
         }
 
         [Fact]

@@ -1,11 +1,13 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using IXDETEC.Classes;
+using GeneralClasses = IXDETEC.Classes.GeneralClasses;
 using IXDETEC.Enums;
 using IXDETEC.Interfaces;
 using IXDETEC.ToolModelClass;
@@ -103,6 +105,41 @@ namespace IXDETEC.Tests
         public static T Get<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static string Text(Control form, string name)
+        {
+            return Get<Control>(form, name).Text;
+        }
+
+        public static string[] Texts(Control form, params string[] names)
+        {
+            return names.Select(name => Text(form, name)).ToArray();
+        }
+
+        public static void Set(Control form, string name, string text)
+        {
+            Get<Control>(form, name).Text = text;
+        }
+
+        public static void Select(Control form, string name, int index)
+        {
+            Get<ComboBox>(form, name).SelectedIndex = index;
+        }
+
+        /// <summary>The input warns with the field's name, and Form001 then sends nothing.</summary>
+        public static void AssertWarns(DependencyFormInterface tab, string label, string message = "")
+        {
+            var e = Assert.Throws<GeneralClasses.ErrorCheckException>(() => tab.GetAllSettingCommand());
+            Assert.StartsWith(Text((Control)tab, label) + " :", e.Message);
+            Assert.Contains(message, e.Message);
+        }
+
+        /// <summary>Presses a button and waits until Form001 is back from any command it sent.</summary>
+        public static void Click(WrenchFixture wrench, Control form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+            WaitFor(() => Get<Control>(wrench.Main, "btn003").Enabled);
         }
 
         public static void WaitFor(Func<bool> done)
