@@ -182,7 +182,10 @@ namespace IXDETEC
             using (Form sForm = ShowSmogForm(this))
             {
                 Form102 form = new Form102();
-                form.ShowDialog(this);
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    Application.Restart();
+                }
             }
         }
 

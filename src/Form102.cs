@@ -134,11 +134,11 @@ namespace IXDETEC
             
             
             // The choice is already saved, so Cancel only defers it to the next launch, while OK
-            // restarts now so it takes effect.
+            // closes with DialogResult.OK and Form001 restarts once this modal loop has ended.
             DialogResult result = FlatMessageBox.Show(this, stb.ToString(), MessageBoxButtons.OKCancel);
             if (result == DialogResult.OK)
             {
-                Application.Restart();
+                this.DialogResult = DialogResult.OK;
             }
             else
             {

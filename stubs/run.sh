@@ -25,3 +25,13 @@ trap 'kill $wrench 2>/dev/null; wait $wrench 2>/dev/null' EXIT
 for _ in $(seq 50); do [ -e COM3 ] && break; sleep 0.1; done
 
 LD_PRELOAD="$run/ptyshim.so" mono bin/IXDETEC.exe
+# A language restart starts a new IXDETEC.exe that is not this script's child: keep the wrench
+# until no IXDETEC.exe started in this run folder is left.
+here_run=$(pwd -P)
+started_here() {
+  for p in /proc/[0-9]*; do
+    grep -qa IXDETEC.exe "$p/cmdline" 2>/dev/null && [ "$(readlink "$p/cwd")" = "$here_run" ] && return 0
+  done
+  return 1
+}
+while started_here; do sleep 1; done

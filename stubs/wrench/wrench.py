@@ -1,6 +1,6 @@
 #!/usr/bin/env python3
 """Stand-in for the torque wrench (not the device): answers the program's serial commands on a
-pseudo-terminal linked as ./COM<n>, as /work/shared/DEVICE.md describes.
+pseudo-terminal linked as ./COM<n>: probes, queries from a table of defaults, writes.
 
 Usage: wrench.py MODEL PORT [--no-170] [--log FILE]
   MODEL  an AT036 name (R-FH, M-FD, T-FH, T-FHW, T-FD, T-FDD, TPC, TPC2, T-FHLSM, T-TDFHM),

@@ -256,7 +256,7 @@ namespace IXDETEC.Tests
                     Set(tab, highField, overLimit);
                     AssertWarns(dependency, label);
                     Set(tab, highField, "0.5");
-                    Assert.Contains(Resources.Error_003, Assert.Throws<ErrorCheckException>(() => dependency.GetAllSettingCommand()).Message);
+                    AssertWarns(dependency, general ? label : "lblTorqueLowLimit", Resources.Error_003);
                 }
             }
         }
