@@ -608,7 +608,7 @@ namespace IXDETEC
                             break;
                         case SettingValueEnum.Port:
                             name = lblPortNumber.Text;
-                            if (!int.TryParse(this.txtPort.Text, out iPort) || iPort > 65535)
+                            if (!int.TryParse(this.txtPort.Text, out iPort) || iPort < 0 || iPort > 65535)
                             {
                                 if (Program.IsCurentCurtureJapanese())
                                 {
@@ -617,7 +617,7 @@ namespace IXDETEC
                                 throw new ErrorCheckException("Please enter port is been 0 and 65535 numeric.");
                             }
                             // The port is zero-padded to five digits, so "80" is sent as "00080".
-                            // Values above 65535 are rejected before this point.
+                            // Values outside 0 to 65535 are rejected before this point.
                             commandItemList.Add(new CommandItem(settingEnum, this.txtPort.Text.PadLeft(5, '0')));
                             break;
 
@@ -652,7 +652,7 @@ namespace IXDETEC
 
                             name = lblRemotePort.Text;
 
-                            if (!int.TryParse(this.txtRemotePort.Text, out iPort) || iPort > 65535)
+                            if (!int.TryParse(this.txtRemotePort.Text, out iPort) || iPort < 0 || iPort > 65535)
                             {
                                 if (Program.IsCurentCurtureJapanese())
                                 {

@@ -423,11 +423,10 @@ namespace IXDETEC
                                     double tmpVal = Math.Pow(10, this.m_item.decimalPart);
 
                                     // The digit step is checked on values scaled to integers by
-                                    // 10^decimalPart, so 1.5 with a step of 0.5 and one decimal
-                                    // place compares 15 % 5. It only applies when oneDigit is
-                                    // above 1 and the value is positive. Floating-point scaling
-                                    // can leave a remainder for values that look exact.
-                                    if (dVal > 0 && m_item.oneDigit > 1 && dVal * tmpVal % (oneDigit * tmpVal) != 0)
+                                    // 10^decimalPart and rounded, so 1.5 with a step of 0.5 and one
+                                    // decimal place compares 15 % 5. It only applies when oneDigit
+                                    // is above 1 and the value is positive.
+                                    if (dVal > 0 && m_item.oneDigit > 1 && Math.Round(dVal * tmpVal) % Math.Round(oneDigit * tmpVal) != 0)
                                     {
                                         if (Program.IsCurentCurtureJapanese())
                                         {

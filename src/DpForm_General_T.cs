@@ -1125,11 +1125,11 @@ namespace IXDETEC
                             // box controls; a hidden row adds nothing.
                             if (cmbUseFHMAndFHW.Visible)
                             {
+                                label = this.lblFHMAndFHW.Text;
                                 if (cmbUseFHMAndFHW.SelectedIndex == -1)
                                 {
                                     throw new ErrorCheckException(Resources.Error_002);
                                 }
-                                label = this.lblFHMAndFHW.Text;
                                 var val = cmbUseFHMAndFHW.SelectedIndex.ToString();
                                 resulyList.Add(new CommandItem(enm, val.ToString(), "", "", "", "", "", "", "", ""));
                             }

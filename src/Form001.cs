@@ -549,11 +549,11 @@ namespace IXDETEC
 
 								
 
-								((DependencyFormInterface)m_childForm).SetAllResponseCommand(resCommandList);
                                 if (resCommandList.Length < requestCommandList.Length)
                                 {
                                     throw new ErrorCheckException(Properties.Resources.Error_001);
                                 }
+								((DependencyFormInterface)m_childForm).SetAllResponseCommand(resCommandList);
 								
 
                             }

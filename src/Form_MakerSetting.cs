@@ -97,6 +97,7 @@ namespace IXDETEC
         private Label rlblDateTime;
 
         private bool m_ranModeFlg = false;
+        private Task m_runModeTask = Task.CompletedTask;
         private System.ComponentModel.IContainer components = null;
 
         public Form_MakerSetting(Form parentForm, Classes.SerialPortUtils serialPortUtils, BaseToolModel toolModel)
@@ -204,9 +205,8 @@ namespace IXDETEC
                         this.tpnl207.Visible = true;
                         this.tpnl208.Visible = true;
                         // The date row takes two rows of panel height, one for the PC clock and
-                        // one for the device clock shown in tpnl208. Only tpnl207's size is used
-                        // for both.
-                        height200 += this.tpnl207.Height + this.tpnl207.Height + this.tpnl207.Margin.Vertical;
+                        // one for the device clock shown in tpnl208.
+                        height200 += this.tpnl207.Height + this.tpnl207.Margin.Vertical + this.tpnl208.Height + this.tpnl208.Margin.Vertical;
                         break;
 
                     case SettingValueEnum.FactoryReset:
@@ -834,7 +834,9 @@ namespace IXDETEC
                 this.m_parentForm.TabEnabled(false);
 
                 string[] runCommand = this.m_toolModel.GetRequestCommandList(SettingValueEnum.RunMode);
-                Task.Factory.StartNew(() =>
+                // Chained after the previous polling task: when Read is pressed again before that
+                // task has seen End, it goes on polling and this one starts only after it ends.
+                this.m_runModeTask = this.m_runModeTask.ContinueWith(previousTask =>
                 {
                     // The loop ends when the flag is cleared, either by this button or by a bad
                     // reply.
@@ -844,7 +846,17 @@ namespace IXDETEC
                         string[] response = this.m_serialPortUtils.SendCommand(runCommand, 2000);
 
                         //受信判定
-                        CommandItem[] item = this.m_toolModel.GetResponseValueList(response);
+                        CommandItem[] item;
+                        try
+                        {
+                            item = this.m_toolModel.GetResponseValueList(response);
+                        }
+                        catch (Exception ex)
+                        {
+                            // A reply that can't be parsed is a bad reply, as below.
+                            ErrorLog.Write(ex);
+                            item = new CommandItem[0];
+                        }
                         // Exactly one item counts as a valid reading. Any other count stops
                         // polling and restores the screen on the UI thread.
                         if (item.Length == 1)
@@ -907,19 +919,30 @@ namespace IXDETEC
             Task.Factory.StartNew(() =>
             {
                 // This sends 18 requests about 200 ms apart and shows each valid reply in the
-                // run-mode label. It does not stop early, and it does not lock the screen.
+                // FRAM row's label. It stops early only at a reply that can't be parsed, and it
+                // does not lock the screen.
                 for (int i = 0; i < 18; i++)
                 {
                     //送信コマンド
                     string[] response = this.m_serialPortUtils.SendCommand(runCommand, 2000);
 
                     //受信判定
-                    CommandItem[] item = this.m_toolModel.GetResponseValueList(response);
+                    CommandItem[] item;
+                    try
+                    {
+                        item = this.m_toolModel.GetResponseValueList(response);
+                    }
+                    catch (Exception ex)
+                    {
+                        ErrorLog.Write(ex);
+                        this.Invoke(new Action(() => FlatMessageBox.Show(this.m_parentForm, Resources.Error_001, MessageBoxButtons.OK, MessageBoxIcon.Warning)));
+                        break;
+                    }
                     if (item.Length == 1)
                     {
                         this.Invoke(new Action(() =>
                         {
-                            this.vlblRunMode.Text = item[0].StrValue1;
+                            this.vlblFram.Text = item[0].StrValue1;
                         }));
                     }
 

@@ -156,6 +156,7 @@ namespace IXDETEC
             // ステップ場ンのボタン一覧
             m_stepButtonList = new Button[]{
                 btn001,
+                btn001Maker,
                 btn002,
                 btn003,
                 btn004,
@@ -393,10 +394,11 @@ namespace IXDETEC
                 double decimalPartLength = Math.Pow(10, m_torqueItem.decimalPart);
 
                 // The multiple check runs only when oneDigit exceeds 1. Both sides are scaled by
-                // 10^decimalPart so the remainder is taken in whole steps. With oneDigit 5 and
+                // 10^decimalPart and rounded so the remainder is taken in whole steps (1.15 * 100
+                // is 114.99999999999999 in binary before rounding). With oneDigit 5 and
                 // decimalPart 1 the step is 0.5: 12.5 gives 125 % 5 = 0 and passes, while 12.3
                 // gives 123 % 5 = 3 and is refused.
-                if (m_torqueItem.oneDigit > 1 && (torque * decimalPartLength) % (formatOneDigit * decimalPartLength) != 0)
+                if (m_torqueItem.oneDigit > 1 && Math.Round(torque * decimalPartLength) % Math.Round(formatOneDigit * decimalPartLength) != 0)
                 {
                     if (Program.IsCurentCurtureJapanese())
                     {
@@ -614,6 +616,9 @@ namespace IXDETEC
                     btn001.BackColor = Program.ControlSelectedBackColor;
                     btn001.ForeColor = Program.ControlSelectedForeColor;
                     btn001.Enabled = true;
+                    btn001Maker.BackColor = Program.ControlSelectedBackColor;
+                    btn001Maker.ForeColor = Program.ControlSelectedForeColor;
+                    btn001Maker.Enabled = true;
 
                     // 入力内容をクリアする
                     vlblModelName.Text = "";

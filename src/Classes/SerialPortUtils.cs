@@ -53,8 +53,8 @@ namespace IXDETEC.Classes
             // Only PnP device names containing COM1 to COM999 are listed. A device reported twice
             // yields duplicate entries.
             Regex regex = new Regex("(COM[1-9][0-9]?[0-9]?)");
-            ManagementClass mc = new ManagementClass("Win32_PnPEntity");
-            ManagementObjectCollection moc = mc.GetInstances();
+            using (ManagementClass mc = new ManagementClass("Win32_PnPEntity"))
+            using (ManagementObjectCollection moc = mc.GetInstances())
             foreach (ManagementObject mo in moc)
             {
                 Object propertyValue = mo.GetPropertyValue("Name");
@@ -329,7 +329,7 @@ namespace IXDETEC.Classes
                 result.NewLine = "\r\n";
 
                 // hardware flowのRTS/CTSでは、J32使用時にhangupするので、software方式へ変更
-                result.Handshake = Handshake.RequestToSendXOnXOff;
+                result.Handshake = Handshake.XOnXOff;
                
                 result.Open();
 

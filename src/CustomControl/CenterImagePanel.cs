@@ -142,6 +142,9 @@ namespace IXDETEC.CustomControl
         [System.Runtime.InteropServices.DllImport("User32.dll")]
         internal static extern IntPtr GetDCEx(IntPtr hWnd, IntPtr hRgn, int flags);
 
+        [System.Runtime.InteropServices.DllImport("User32.dll")]
+        internal static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
+
         /// <summary>
         /// 画像と文字の描画
         /// </summary>
@@ -179,11 +182,13 @@ namespace IXDETEC.CustomControl
                         this.Width - borderWidth,
                         this.Height - borderWidth);
 
-                Pen borderPen = new Pen(this._borderColor, borderWidth);
-
-                //境界線を描画する
-                graphic.DrawRectangle(borderPen, rect);
+                using (Pen borderPen = new Pen(this._borderColor, borderWidth))
+                {
+                    //境界線を描画する
+                    graphic.DrawRectangle(borderPen, rect);
+                }
             }
+            ReleaseDC(hWnd, hDc);
         }
 
         /// <summary>

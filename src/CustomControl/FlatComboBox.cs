@@ -81,13 +81,13 @@ namespace IXDETEC.CustomControl
             base.WndProc(ref m);
             if (m.Msg == WM_PAINT)
             {
-                // This Graphics object is never disposed, so each paint message makes a new GDI
-                // object that is left for the finalizer.
-                System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle);
-                System.Drawing.Rectangle r = new System.Drawing.Rectangle(0, 0, this.Width, this.Height); 
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+                {
+                    System.Drawing.Rectangle r = new System.Drawing.Rectangle(0, 0, this.Width, this.Height); 
 
-                //外周の線を再描画する
-                ControlPaint.DrawBorder(g, r, _borderColor, _borderStyle);
+                    //外周の線を再描画する
+                    ControlPaint.DrawBorder(g, r, _borderColor, _borderStyle);
+                }
             }
         }
 

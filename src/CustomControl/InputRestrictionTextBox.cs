@@ -150,10 +150,9 @@ namespace IXDETEC.CustomControl
 
         public double GetDoubleOnErrorCheck(int onDigit = 0)
         {
-            // Every "." is replaced by the culture's decimal separator before the checks below.
-            // Under a comma culture, "1.5" becomes "1,5", and the "." checks that follow no longer
-            // see a dot.
-            string text = this.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator).Trim();
+            // The checks below look for "."; it is replaced by the culture's decimal separator
+            // only for the parse.
+            string text = this.Text.Trim();
 
             if (text.EndsWith("."))
             {

@@ -371,7 +371,7 @@ namespace IXDETEC.Tests
                 wrench.Send("AT08" + answer);
                 Click(wrench, tab, "btn003");
                 Click(wrench, tab, "btn004");
-                Assert.Equal(new[] { !next, next }, Enabled(tab, "btn001", "btn005"));
+                Assert.Equal(new[] { !next, !next, next }, Enabled(tab, "btn001", "btn001Maker", "btn005"));
                 Assert.Equal(next ? 1 : 2, dialogs.Texts.Count);
             }
         }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IXDETEC.Classes;
 using IXDETEC.Classes.GeneralClasses;
+using IXDETEC.CustomControl.ONOFFCheckBox;
 using IXDETEC.Enums;
 using IXDETEC.Properties;
 using IXDETEC.ToolModelClass;
@@ -112,6 +113,19 @@ namespace IXDETEC.Tests
         }
 
         [Fact]
+        public void General_TFD_PowerSaveReadIsShownAndWrittenBack()
+        {
+            using (var wrench = new WrenchFixture("T-FD"))
+            using (var tab = wrench.Open(new DpForm_General_T(wrench.Main, wrench.ToolModel)))
+            {
+                wrench.Send("AT159,1");
+                wrench.Read(tab);
+                Assert.Equal(1, Get<ONOFFCheckBox>(tab, "chkPowerSave").GetValueIndex());
+                Assert.Contains("AT159,1", wrench.Write(tab));
+            }
+        }
+
+        [Fact]
         public void General_TFDOld_ReadWriteReadBackThroughCtAndAt()
         {
             using (var wrench = new WrenchFixture("T-FD-OLD", ToolModelEnum.T_FD_OLD))
@@ -182,16 +196,37 @@ namespace IXDETEC.Tests
         }
 
         [Fact]
-        public void TorqueAdjustment_TFDOld_AllStepsThenBackToTheFirst()
+        public void DoubleTI_TFDDOld_KgfmTriggerOnTheTwoDecimalStepIsSent()
+        {
+            using (var wrench = new WrenchFixture("T-FDD-OLD", ToolModelEnum.T_FDD_OLD))
+            using (var tab = new DpForm_DoubleTI(wrench.Main, wrench.ToolModel, UnitEnum.kgfm))
+            {
+                wrench.Send("AT122");
+                wrench.Open(tab);
+                ComboBox models = Get<ComboBox>(tab, "cmbModelName");
+                models.SelectedIndex = models.FindStringExact("FDD-1");
+                Get<Button>(tab, "btn001").PerformClick();
+                wrench.Read(tab);
+                Set(tab, "txtTriggerTorque", "1.15");
+                Assert.Equal("AT230115", wrench.Write(tab)[0]);
+            }
+        }
+
+        [Theory]
+        [InlineData("3", "25.5", "BT060255")]
+        [InlineData("2", "1.15", "BT060115")]
+        public void TorqueAdjustment_TFDOld_AllStepsThenBackToTheFirst(string toolUnit, string torque, string sentTorque)
         {
             using (var boxes = new MessageBoxes())
             using (var wrench = new WrenchFixture("T-FD-OLD", ToolModelEnum.T_FD_OLD))
-            using (var tab = wrench.Open(new Form_TorqueAdjustment(wrench.Main, wrench.ToolModel, UnitEnum.kgfcm)))
+            using (var tab = new Form_TorqueAdjustment(wrench.Main, wrench.ToolModel, UnitEnum.kgfcm))
             {
+                wrench.Send("AT12" + toolUnit);
+                wrench.Open(tab);
                 Assert.Equal(new[] { Resources.FormTorqueAdjustment_005 }, boxes.Shown);
                 Click(wrench, tab, "btn001");
                 Assert.Equal("FD-1", Get<Control>(tab, "vlblModelName").Text);
-                Set(tab, "txtSetTorque", "25.5");
+                Set(tab, "txtSetTorque", torque);
                 foreach (string step in new[] { "btn002", "btn003", "btn004", "btn005", "btn006" })
                 {
                     Assert.True(Get<Button>(tab, step).Enabled, step);
@@ -200,7 +235,7 @@ namespace IXDETEC.Tests
                 Assert.Equal(Resources.FormTorqueAdjustment_007, boxes.Shown.Last());
                 Assert.True(Get<Button>(tab, "btn001").Enabled);
                 Assert.False(Get<Button>(tab, "btn006").Enabled);
-                Assert.Equal(new[] { "BT060255" }, wrench.Send("CT06"));
+                Assert.Equal(new[] { sentTorque }, wrench.Send("CT06"));
             }
         }
 

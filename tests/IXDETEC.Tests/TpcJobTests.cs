@@ -176,6 +176,12 @@ namespace IXDETEC.Tests
                 string[] sent = tab.GetAllSettingCommand().Where(command => toolsNetCodes.Contains(command.Substring(0, 5))).ToArray();
                 string[] expected = { "AT176,0012,0003", "AT179,0007", "AT180," + "AB".PadRight(25), "AT181," + "CD".PadRight(25), "AT177,1" };
                 Assert.Equal(toolsNet ? expected : new string[0], sent);
+
+                if (toolsNet)
+                {
+                    Set(tab, "txtSysType", "");
+                    AssertWarns(tab, "lblSysType");
+                }
             }
         }
 
