@@ -435,7 +435,7 @@ namespace IXDETEC
                                         }
                                         else
                                         {
-                                            throw new ErrorCheckException("By " + oneDigit + " N･m after Decimal Point");
+                                            throw new ErrorCheckException("By " + oneDigit + " " + this.ulbl001.Text + " after Decimal Point");
                                         }
                                     }
                                 }
