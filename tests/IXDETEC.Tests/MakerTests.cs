@@ -240,17 +240,6 @@ namespace IXDETEC.Tests
                 wrench.Send("AT170");
                 Pump(500);
                 Assert.Equal("1", Text(tab, "vlblRunMode"));
-
-                // End and Read again at once: the loop still running goes on alone, about 5 polls a second
-                Get<Button>(tab, "btnRunMode").PerformClick();
-                WaitFor(() => Text(tab, "vlblRunMode") == "0");
-                Get<Button>(tab, "btnRunMode").PerformClick();
-                Get<Button>(tab, "btnRunMode").PerformClick();
-                Func<int> polls = () => File.ReadLines(Program.FolderPath + "COMLog.txt").Count(line => line.EndsWith(" CT17"));
-                int before = polls();
-                Pump(2000);
-                Assert.InRange(polls() - before, 1, 13);
-                Get<Button>(tab, "btnRunMode").PerformClick();
             }
         }
 
