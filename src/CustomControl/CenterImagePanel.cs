@@ -30,10 +30,10 @@ namespace IXDETEC.CustomControl
         private bool m_isColorChange;
 
         // GetDCEx のフラグ
-        private const int DCX_WINDOW = 0x1;
         /// <summary>
         /// DCX_WINDOW gives a DC for the whole window, not only the client area.
         /// </summary>
+        private const int DCX_WINDOW = 0x1;
         private const int DCX_CACHE = 0x2;
         private const int DCX_LOCKWINDOWUPDATE = 0x400;
 
@@ -254,54 +254,21 @@ namespace IXDETEC.CustomControl
 
         #region IButtonControl メンバ
 
-        private EventHandler clicked = null;
-
         private DialogResult dialogResult = DialogResult.None;
 
         /// <summary>
         /// ボタンクリック時のイベント登録
         /// </summary>
-        public event EventHandler Clicked
-        {
-            // Compare-and-swap loop. It retries if another thread replaced the handler list
-            // between the read and the swap, so no subscription is lost. The remove accessor works
-            // the same way.
-            add
-            {
-                EventHandler oldHandler;
-                EventHandler newHandler;
-
-                do
-                {
-                    oldHandler = this.clicked;
-                    newHandler = (EventHandler)Delegate.Combine(
-                        oldHandler, value);
-                }
-                while (oldHandler != System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.clicked, newHandler, oldHandler));
-            }
-            remove
-            {
-                EventHandler oldHandler;
-                EventHandler newHandler;
-
-                do
-                {
-                    oldHandler = this.clicked;
-                    newHandler = (EventHandler)Delegate.Remove(
-                        oldHandler, value);
-                }
-                while (oldHandler != System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.clicked, newHandler, oldHandler));
-            }
-        }
+        public event EventHandler Clicked;
 
         // マウスが左クリックされた時に呼ばれる
         private void Control_Click(object sender, EventArgs e)
         {
             // Every child's Click is routed here. Subscribers should use Clicked, because clicks
             // on the children do not raise this control's own Click.
-            if (this.clicked != null)
+            if (this.Clicked != null)
             {
-                this.clicked(this, EventArgs.Empty);
+                this.Clicked(this, EventArgs.Empty);
             }
         }
 
@@ -326,9 +293,9 @@ namespace IXDETEC.CustomControl
         /// </summary>
         public void PerformClick()
         {
-            if (this.clicked != null)
+            if (this.Clicked != null)
             {
-                this.clicked(this, EventArgs.Empty);
+                this.Clicked(this, EventArgs.Empty);
             }
         }
 
