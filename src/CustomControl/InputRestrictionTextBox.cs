@@ -104,9 +104,9 @@ namespace IXDETEC.CustomControl
                         this.KeyPress += new KeyPressEventHandler(AlphabetAndNumber);
                         this.KeyPress -= new KeyPressEventHandler(UpperAlphabetAndNumber);
                         break;
-                    // This case adds its own handler and removes the other four, but has no
-                    // matching removal of UpperAlphabetAndNumber for repeated sets; assigning the
-                    // same mode twice attaches the handler twice.
+                    // This case adds its own handler but removes only three of the others: an
+                    // AlphabetAndNumber handler attached before stays attached. As in every case,
+                    // assigning the same mode twice attaches its handler twice.
                     case InputRestrictionEnum.UpperAlphabet_Number:
                         this.ImeMode = ImeMode.Disable;
                         this.KeyPress -= new KeyPressEventHandler(NumberOnly);

@@ -185,7 +185,7 @@ namespace IXDETEC.Tests
             }
         }
 
-        /// <summary>Issue 3: the window opens, its search finds no port, and it shows the disconnected state.</summary>
+        /// <summary>The window opens, its search finds no port, and it shows the disconnected state.</summary>
         [Fact]
         public void SearchFindingNoPort_LeavesTheWindowDisconnected()
         {
