@@ -330,9 +330,7 @@ namespace IXDETEC.Classes
                             {
                                 values[i] = resSplitList[i + 1];
                             }
-                            var item = new CommandItem(commandType, values[0], values[1], values[2], values[3], values[4], values[5], values[6], values[7], values[8]);
-
-                            return item;
+                            return new CommandItem(commandType, values[0], values[1], values[2], values[3], values[4], values[5], values[6], values[7], values[8]);
                         }
                     }
                     catch (NotImplementedException)

@@ -42,9 +42,9 @@ namespace IXDETEC.Classes
         /// Only value1 is required. Unused slots default to "" rather than null, but value1 is
         /// stored exactly as passed, null included.
         /// </summary>
-        public CommandItem(SettingValueEnum generalSettingEnum, string value1, string value2 = "", string value3 = "", string value4 = "", string value5 = "", string value6 = "", string value7 = "", string value8 = "", string value9 = "")
+        public CommandItem(SettingValueEnum commandEnum, string value1, string value2 = "", string value3 = "", string value4 = "", string value5 = "", string value6 = "", string value7 = "", string value8 = "", string value9 = "")
         {
-            CommandEnum = generalSettingEnum;
+            CommandEnum = commandEnum;
             StrValue1 = value1;
             StrValue2 = value2;
             StrValue3 = value3;

@@ -66,7 +66,7 @@ namespace IXDETEC.Classes
                 string propStr = propertyValue.ToString();
                 if (regex.IsMatch(propStr))
                 {
-                    int comNum = GetCOMNumber(propStr.ToString());
+                    int comNum = GetCOMNumber(propStr);
                     ret.Add(new COMPortItem(comNum, "COM" + comNum.ToString()));
                 }
             }
@@ -206,10 +206,10 @@ namespace IXDETEC.Classes
                 if (defaultIndex != -1)
                 {
                     //ディフォルトで選ばれていたCOMを先頭に移動
-                    COMPortItem moveComNum = comList[defaultIndex];
+                    COMPortItem moveComItem = comList[defaultIndex];
                     List<COMPortItem> moveList = new List<COMPortItem>(comList);
                     moveList.RemoveAt(defaultIndex);
-                    moveList.Insert(0, moveComNum);
+                    moveList.Insert(0, moveComItem);
                     comList = moveList.ToArray();
                 }
 

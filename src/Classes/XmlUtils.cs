@@ -55,7 +55,7 @@ namespace IXDETEC.Classes
                 List<TorquewrenchItem> resultList = new List<TorquewrenchItem>();
                 for (int cnt = 0; cnt < list.Count; cnt++)
                 {
-                    var node = (System.Xml.XmlElement)list.Item(cnt);
+                    var node = (XmlElement)list.Item(cnt);
                     string name = node.GetAttribute("name");
                     string code = node.GetAttribute("code");
 
@@ -86,12 +86,12 @@ namespace IXDETEC.Classes
 
                     // A model is added only when all six numeric attributes parse. A model with a
                     // missing or malformed number is skipped silently, not reported.
-                    if (int.TryParse(value, out i_value) &&
-                        int.TryParse(oneDigit, out i_oneDigit) &&
-                        int.TryParse(decimalPart, out i_decimalPart) &&
-                        double.TryParse(max.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out d_max) &&
-                        double.TryParse(min.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out d_min) &&
-                        double.TryParse(triggerMin.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out d_triggerMin)
+                    if (isValueOk &&
+                        isOneDigitOk &&
+                        isDecimalPartOk &&
+                        isMaxOk &&
+                        isMinOk &&
+                        isTriggerMinOk
                         )
                     {
                         // The item carries the searched unit's display name.

@@ -81,9 +81,9 @@ namespace IXDETEC.CustomControl
             base.WndProc(ref m);
             if (m.Msg == WM_PAINT)
             {
-                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+                using (Graphics g = Graphics.FromHwnd(this.Handle))
                 {
-                    System.Drawing.Rectangle r = new System.Drawing.Rectangle(0, 0, this.Width, this.Height); 
+                    Rectangle r = new Rectangle(0, 0, this.Width, this.Height); 
 
                     //外周の線を再描画する
                     ControlPaint.DrawBorder(g, r, _borderColor, _borderStyle);
@@ -123,7 +123,7 @@ namespace IXDETEC.CustomControl
             }
 
             //文字を描画
-            double itemHeight = (e.Bounds.Height -
+            double textOffsetY = (e.Bounds.Height -
                                     e.Graphics.MeasureString(Items[e.Index].ToString(),
                                                              e.Font).Height) / 2;
 
@@ -133,7 +133,7 @@ namespace IXDETEC.CustomControl
                                   e.Font,
                                   brushColor,
                                   e.Bounds.X,
-                                  (float)(e.Bounds.Y + itemHeight));
+                                  (float)(e.Bounds.Y + textOffsetY));
                                     
             //フォーカスの枠を描画
             e.DrawFocusRectangle();

@@ -57,7 +57,7 @@ namespace IXDETEC.Enums
             {
                 // Other models report the enum's numeric value itself; an unknown number is not
                 // rejected here and yields an undefined UnitEnum.
-                return (UnitEnum)Enum.ToObject(typeof(UnitEnum), value);
+                return (UnitEnum)value;
             }
         }
     }

@@ -133,70 +133,70 @@ namespace IXDETEC.ToolModelClass
                 // Substring(4) drops the four-character reply code, so "BR0612" yields "12". A
                 // reply shorter than 4 characters throws ArgumentOutOfRangeException before any
                 // prefix is checked.
-                string predictCmd = command.Substring(4);
+                string responseValue = command.Substring(4);
                 if (command.StartsWith("BR01"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.Group, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.Group, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR02"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.JudgeCode, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.JudgeCode, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR03"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.ID, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.ID, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR04"))
                 {
                     // Only the Alphanumeric value is trimmed, to undo the space padding added when
                     // it is written. All other values keep their spacing exactly as received.
-                    responseList.Add(new CommandItem(SettingValueEnum.Alphanumeric, predictCmd.Trim(), "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.Alphanumeric, responseValue.Trim(), "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR12"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.TIHighLimit, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.TIHighLimit, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR13"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.TIlowLimit, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.TIlowLimit, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR14"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.AutoResetTimer, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.AutoResetTimer, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR05"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.DataOutputFormat, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.DataOutputFormat, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR06"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.Baudrate, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.Baudrate, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR07"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.Parity, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.Parity, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR08"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.DataLength, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.DataLength, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR09"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.StopBit, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.StopBit, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR10"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.Retry, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.Retry, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else if (command.StartsWith("BR11"))
                 {
-                    responseList.Add(new CommandItem(SettingValueEnum.BCC, predictCmd, "", "", "", "", "", "", "", ""));
+                    responseList.Add(new CommandItem(SettingValueEnum.BCC, responseValue, "", "", "", "", "", "", "", ""));
                 }
                 else
                 {
                     // An unrecognised reply is logged and skipped rather than thrown, so the
                     // result can hold fewer items than there were replies.
-                    System.Console.WriteLine("Unknown command : " + command);
+                    Console.WriteLine("Unknown command : " + command);
                 }
             }
 
@@ -284,7 +284,7 @@ namespace IXDETEC.ToolModelClass
                     default:
                         // Enum.GetName returns null for an undefined value, so in that case the
                         // message starts with " : Unknown".
-                        var name = System.Enum.GetName(typeof(SettingValueEnum), commandItem.CommandEnum);
+                        var name = Enum.GetName(typeof(SettingValueEnum), commandItem.CommandEnum);
                         throw new ArgumentException(name + " : Unknown CommandEnum.");
                     }
             }

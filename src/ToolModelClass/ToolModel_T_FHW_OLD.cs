@@ -98,28 +98,26 @@ namespace IXDETEC.ToolModelClass
         public override CommandItem[] GetResponseValueList(string[] responseCommandList)
         {
             List<CommandItem> commandItemList = new List<CommandItem>();
-            string resCommand;
             string value;
 
             foreach (string responseCommand in responseCommandList)
             {
-                resCommand = responseCommand;
                 // Every reply must be at least four characters; a shorter one throws from
                 // Substring before its prefix is checked. Replies with an unknown prefix are
                 // dropped.
-                value = resCommand.Substring(4);
+                value = responseCommand.Substring(4);
 
-                if (resCommand.StartsWith("BT29")) commandItemList.Add(new CommandItem(SettingValueEnum.Serial, value, "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT01")) commandItemList.Add(new CommandItem(SettingValueEnum.Group, value, "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT02")) commandItemList.Add(new CommandItem(SettingValueEnum.JudgeCode, value, "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT03")) commandItemList.Add(new CommandItem(SettingValueEnum.ID, value, "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT04")) commandItemList.Add(new CommandItem(SettingValueEnum.Alphanumeric, value.Trim(), "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT24")) commandItemList.Add(new CommandItem(SettingValueEnum.DoubleDetectionLimit, Int32.Parse(value).ToString(), "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT30")) commandItemList.Add(new CommandItem(SettingValueEnum.DoubleNGSend, value, "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT31")) commandItemList.Add(new CommandItem(SettingValueEnum.DoubleID, value, "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT25")) commandItemList.Add(new CommandItem(SettingValueEnum.CommunicationFormat, value, "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT26")) commandItemList.Add(new CommandItem(SettingValueEnum.CommunicationSpeed, value, "", "", "", "", "", "", "", ""));
-                else if (resCommand.StartsWith("BT21")) commandItemList.Add(new CommandItem(SettingValueEnum.TISpinCount, Int32.Parse(value).ToString(), "", "", "", "", "", "", "", ""));
+                if (responseCommand.StartsWith("BT29")) commandItemList.Add(new CommandItem(SettingValueEnum.Serial, value, "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT01")) commandItemList.Add(new CommandItem(SettingValueEnum.Group, value, "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT02")) commandItemList.Add(new CommandItem(SettingValueEnum.JudgeCode, value, "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT03")) commandItemList.Add(new CommandItem(SettingValueEnum.ID, value, "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT04")) commandItemList.Add(new CommandItem(SettingValueEnum.Alphanumeric, value.Trim(), "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT24")) commandItemList.Add(new CommandItem(SettingValueEnum.DoubleDetectionLimit, Int32.Parse(value).ToString(), "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT30")) commandItemList.Add(new CommandItem(SettingValueEnum.DoubleNGSend, value, "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT31")) commandItemList.Add(new CommandItem(SettingValueEnum.DoubleID, value, "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT25")) commandItemList.Add(new CommandItem(SettingValueEnum.CommunicationFormat, value, "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT26")) commandItemList.Add(new CommandItem(SettingValueEnum.CommunicationSpeed, value, "", "", "", "", "", "", "", ""));
+                else if (responseCommand.StartsWith("BT21")) commandItemList.Add(new CommandItem(SettingValueEnum.TISpinCount, Int32.Parse(value).ToString(), "", "", "", "", "", "", "", ""));
             }
             return commandItemList.ToArray();
         }
