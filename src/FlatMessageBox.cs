@@ -39,7 +39,7 @@ namespace IXDETEC
 
             // Wrap width is counted in characters, not pixels: 35 beside an icon, 45 without.
             int lineWidth = this.pic001.Image == null ? 45 : 35;
-            string line = "";
+            string wrappedMessage = "";
             int lineTextCount = 0;
             bool waitNewLine = false;
             foreach (var c in message)
@@ -52,7 +52,7 @@ namespace IXDETEC
                 {
                     if (waitNewLine)
                     {
-                        line += "\r\n";
+                        wrappedMessage += "\r\n";
                         lineTextCount = 0;
                     }
                     waitNewLine = false;
@@ -63,24 +63,24 @@ namespace IXDETEC
                     // characters without an icon give lines of 45 and 35.
                     if(lineWidth <= lineTextCount)
                     {
-                        line += "\r\n";
+                        wrappedMessage += "\r\n";
                         lineTextCount = 0;
                     }
 
-                    line += c;
+                    wrappedMessage += c;
                     lineTextCount ++;
                     waitNewLine = false;
                 }
             }
 
-            this.lbl001.Text = line;
+            this.lbl001.Text = wrappedMessage;
 
             // The panel fits the icon and label side by side with their margins. Its height is the
             // taller of the two.
             this.fpnl001.Width = pic001.Width + pic001.Margin.Horizontal + lbl001.Width + lbl001.Margin.Horizontal;
-            int he1 =  pic001.Height + pic001.Margin.Vertical;
-            int he2 = lbl001.Height + lbl001.Margin.Vertical;
-            fpnl001.Height = he1 < he2 ? he2 : he1;
+            int iconHeight =  pic001.Height + pic001.Margin.Vertical;
+            int labelHeight = lbl001.Height + lbl001.Margin.Vertical;
+            fpnl001.Height = iconHeight < labelHeight ? labelHeight : iconHeight;
             this.Width = fpnl001.Width + 30;
             fpnl001.Left = 12;            
             this.Height = 20 + fpnl001.Height + fpnl001.Margin.Horizontal

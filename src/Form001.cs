@@ -93,13 +93,13 @@ namespace IXDETEC
             foreach (Control control in fpnl001.Controls)
             {
                 // Every child of fpnl001 must be a CenterImagePanel, or this cast throws.
-                CenterImagePanel dumPanel = (CenterImagePanel)control;
+                CenterImagePanel tabPanel = (CenterImagePanel)control;
                 // Before a tool connects, each panel is its own one-element row.
                 // ChangeStatus_Connected rebuilds the rows.
-                m_ttpnlList.Add(new CenterImagePanel[] { dumPanel });
-                dumPanel.Height = fpnl001.Height - 2;
-                dumPanel.Clicked += new EventHandler(ttpnl_Click);
-                dumPanel.IsColorChange = true;
+                m_ttpnlList.Add(new CenterImagePanel[] { tabPanel });
+                tabPanel.Height = fpnl001.Height - 2;
+                tabPanel.Clicked += new EventHandler(ttpnl_Click);
+                tabPanel.IsColorChange = true;
             }
 
             // Disconnect state is set before the search so the communicating state can save the
@@ -117,14 +117,14 @@ namespace IXDETEC
             btn003.Clicked += new EventHandler(btn003_Click);
 
 		    //Config.txt参照
-		    const string m_configStr = @"C:\VALRILIX\IXDETEC\Config.txt";
-            if (File.Exists(m_configStr))
+		    const string configPath = @"C:\VALRILIX\IXDETEC\Config.txt";
+            if (File.Exists(configPath))
             {
                 try
                 {
                     //ファイル読込
                     List<string> strCustomTorqueList = new List<string>();
-                    using (StreamReader sr = new StreamReader(m_configStr))
+                    using (StreamReader sr = new StreamReader(configPath))
                     {
                         while (sr.Peek() > -1)
                         {
@@ -329,7 +329,7 @@ namespace IXDETEC
 
         private void btn001_Click(object sender, EventArgs e)
         {
-			bool tmp;
+			bool isTPC;
 
 			// 各種パラメータ調整
 
@@ -377,8 +377,8 @@ namespace IXDETEC
 
 				// TPC and TPC2 get much longer timeouts. A positive Config.txt wait replaces the
 				// default gap between sends: 100 ms for TPC, 300 ms for others.
-				tmp = (m_toolModel is ToolModel_TPC2) || (m_toolModel is ToolModel_TPC);
-				if (tmp)
+				isTPC = (m_toolModel is ToolModel_TPC2) || (m_toolModel is ToolModel_TPC);
+				if (isTPC)
                 {
                     readTimeout = 10000;
                     readWaitTime = 10000;
@@ -422,8 +422,8 @@ namespace IXDETEC
 				                        ToolModel_T_FHFHW_NEW model = (ToolModel_T_FHFHW_NEW) m_toolModel;
 				                        if (model.isReceiveError == true)
 				                        {
-					                        var m_childForm1 = (DpForm_General_T) m_childForm;
-					                        m_childForm1.ChangeMaintenaceNoticeFHWVisible();
+					                        var generalForm = (DpForm_General_T) m_childForm;
+					                        generalForm.ChangeMaintenaceNoticeFHWVisible();
 				                        }
 			                        }
 									
@@ -495,7 +495,7 @@ namespace IXDETEC
                     {
                         return;
                     }
-                    bool tmp;
+                    bool isLongWaitModel;
 
 				string[] requestCommandList;
                     try
@@ -518,8 +518,8 @@ namespace IXDETEC
                     int readWaitTime = 500;
 					// TPC, TPC2 and Ethernet models wait longer when reading. A positive
 					// Config.txt value replaces the 10000 ms read wait.
-					tmp = (m_toolModel is ToolModel_TPC2) || (m_toolModel is ToolModel_TPC) || m_toolModel.ToolModel.IsEthernet;
-					if (tmp)
+					isLongWaitModel = (m_toolModel is ToolModel_TPC2) || (m_toolModel is ToolModel_TPC) || m_toolModel.ToolModel.IsEthernet;
+					if (isLongWaitModel)
                     {
                         readTimeout = 5000;
                         readWaitTime = (adjustWaitTime > 0) ? adjustWaitTime : 10000;
@@ -630,8 +630,8 @@ namespace IXDETEC
                 
                 try
                 {
-                    string[] List = m_toolModel.GetRequestCommandList(valEnumList.ToArray());
-                    string[] resList = Program.m_serialPortUtil.SendCommand(List, 2000, 500, 0);
+                    string[] requestList = m_toolModel.GetRequestCommandList(valEnumList.ToArray());
+                    string[] resList = Program.m_serialPortUtil.SendCommand(requestList, 2000, 500, 0);
                     CommandItem[] cItems = m_toolModel.GetResponseValueList(resList);
 
                     // If any step in this try fails, the exception is swallowed and serial stays
@@ -648,8 +648,8 @@ namespace IXDETEC
 
                 try
                 {
-                    string[] List = m_toolModel.GetRequestCommandList(new SettingValueEnum[] { SettingValueEnum.SoftVersion});
-                    string[] resList = Program.m_serialPortUtil.SendCommand(List, 2000, 500, 0);
+                    string[] requestList = m_toolModel.GetRequestCommandList(new SettingValueEnum[] { SettingValueEnum.SoftVersion});
+                    string[] resList = Program.m_serialPortUtil.SendCommand(requestList, 2000, 500, 0);
                     CommandItem[] cItems = m_toolModel.GetResponseValueList(resList);
                     
                     // The version comes back without a dot, and one is placed after the first
@@ -670,8 +670,8 @@ namespace IXDETEC
                     if (m_toolModel.ToolModel.TmEnum == ToolModelEnum.R_FD || m_toolModel.ToolModel.TmEnum == ToolModelEnum.R_FH)
                     {
 
-                        string[] List = m_toolModel.GetRequestCommandList(new SettingValueEnum[] { SettingValueEnum.DateTime });
-                        string[] resList = Program.m_serialPortUtil.SendCommand(List, 2000, 500, 0);
+                        string[] requestList = m_toolModel.GetRequestCommandList(new SettingValueEnum[] { SettingValueEnum.DateTime });
+                        string[] resList = Program.m_serialPortUtil.SendCommand(requestList, 2000, 500, 0);
                         CommandItem[] cItems = m_toolModel.GetResponseValueList(resList);
 
                         //yyMMdd hhmmssで応答される
@@ -970,7 +970,7 @@ namespace IXDETEC
 
         public static string GetSoftwareVersion()
         {
-            Assembly asm = System.Reflection.Assembly.GetExecutingAssembly();
+            Assembly asm = Assembly.GetExecutingAssembly();
             AssemblyName assemblyName = asm.GetName();
             return " " + "-Version " + assemblyName.Version.ToString() + "-";
         }
@@ -1378,12 +1378,12 @@ namespace IXDETEC
         /// <param name="commandList"></param>
         /// <param name="callback"></param>
         /// <returns></returns>
-        public System.Threading.Tasks.Task SendCommand(string[] commandList, SendCommandCallback callback)
+        public Task SendCommand(string[] commandList, SendCommandCallback callback)
         {
             this.ChangeStatus_Communicating();
             // The task is created and then started. The callback runs on the UI thread after
             // Connected is restored, so it may change controls.
-            System.Threading.Tasks.Task retTask = new System.Threading.Tasks.Task(() =>
+            Task retTask = new Task(() =>
             {
                 string[] resCommandList = Program.m_serialPortUtil.SendCommand(commandList, 2000, 500, 0);
 

@@ -51,7 +51,7 @@ namespace IXDETEC
             // Read once on the UI thread, so the continuation compares against this copy.
             int comNum = Settings.Default.COMNumber;
 
-            Task async1 = Task.Factory.StartNew<SerialPortUtils.COMPortItem[]>(() => m_serialPortUtil.GetCOMListOnPC()
+            Task.Factory.StartNew<SerialPortUtils.COMPortItem[]>(() => m_serialPortUtil.GetCOMListOnPC()
                 ).ContinueWith(
                     x =>
                     {
@@ -124,7 +124,7 @@ namespace IXDETEC
 
             Task.Factory.StartNew(() =>
             {
-                m_serialPortUtil.AutoSearchConnectingTool((comItem, IChildForm) =>
+                m_serialPortUtil.AutoSearchConnectingTool((comItem, toolModelItem) =>
                 {
                     // The callback is applied through Invoke because it is raised from the worker
                     // task.

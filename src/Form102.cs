@@ -69,7 +69,7 @@ namespace IXDETEC
             // Equal minimum and maximum sizes lock the dialog at its designed size.
             this.MinimumSize = this.Size;
 
-            int tmpindex = -1;
+            int selectIndex = -1;
 
             //英語名の取得
             if (Program.IsCurentCurtureJapanese())
@@ -79,14 +79,14 @@ namespace IXDETEC
 
                 // Items are added English first, then Japanese, so index 1 preselects Japanese and
                 // 0 selects English. Keep this in step with the Add order below.
-                tmpindex = 1;
+                selectIndex = 1;
             }
             else
             {
                 m_showName_eng = new ShowComboBoxItem("English", "English");
                 m_showName_ja = new ShowComboBoxItem("Japanese", "Japanese");
 
-                tmpindex = 0;
+                selectIndex = 0;
             }
 
             cmb001.Items.Add(m_showName_eng);
@@ -94,7 +94,7 @@ namespace IXDETEC
 
             // Must come after the Adds, because setting any index other than -1 on an empty list
             // throws.
-            cmb001.SelectedIndex = tmpindex;
+            cmb001.SelectedIndex = selectIndex;
 
         }
 
@@ -121,13 +121,13 @@ namespace IXDETEC
             stb.AppendLine(Properties.Resources.Form102_001);
             stb.AppendLine(Properties.Resources.Form102_002);
 
-            ShowComboBoxItem cmb = (ShowComboBoxItem)this.cmb001.SelectedItem;
+            ShowComboBoxItem selectedItem = (ShowComboBoxItem)this.cmb001.SelectedItem;
 
             // Null only when nothing is selected. The saved setting is then left as it was, but
             // the restart prompt is still shown.
-            if(cmb != null)
+            if(selectedItem != null)
             { 
-                Properties.Settings.Default.Language = cmb.EnglishName;
+                Properties.Settings.Default.Language = selectedItem.EnglishName;
 
                 Properties.Settings.Default.Save();
             }

@@ -17,7 +17,7 @@ namespace IXDETEC
     public class Form_MakerSetting : Form
     {
         private Form001 m_parentForm;
-        private Classes.SerialPortUtils m_serialPortUtils;
+        private SerialPortUtils m_serialPortUtils;
         private BaseToolModel m_toolModel;
 
         private CustomControl.VerticalFlowLayoutPanel.VerticalFlowLayoutPanel fpnl200;
@@ -100,7 +100,7 @@ namespace IXDETEC
         private Task m_runModeTask = Task.CompletedTask;
         private System.ComponentModel.IContainer components = null;
 
-        public Form_MakerSetting(Form parentForm, Classes.SerialPortUtils serialPortUtils, BaseToolModel toolModel)
+        public Form_MakerSetting(Form parentForm, SerialPortUtils serialPortUtils, BaseToolModel toolModel)
         {
             this.InitializeComponent();
             this.m_parentForm = (Form001)parentForm;
@@ -269,37 +269,37 @@ namespace IXDETEC
             this.cmbUnit.SelectedIndex = -1;
 
             //通信フォーマットの値を作る
-            string[] items1 = new string[0];
+            string[] commFormatItems = new string[0];
             if (m_toolModel.ToolModel.TmEnum == ToolModelEnum.T_FH ||
                 m_toolModel.ToolModel.TmEnum == ToolModelEnum.T_FHW)
             {
-                items1 = new string[] { "R-CM(M-FH)", "R-FH" };
+                commFormatItems = new string[] { "R-CM(M-FH)", "R-FH" };
             }
             else if (m_toolModel.ToolModel.TmEnum == ToolModelEnum.T_FD_NEW ||
                 m_toolModel.ToolModel.TmEnum == ToolModelEnum.T_FDD_NEW)
             {
-                items1 = new string[] { "R-CM(M-FD)", "R-FHD" };
+                commFormatItems = new string[] { "R-CM(M-FD)", "R-FHD" };
             }
-            this.cmbCommFormat.Items.AddRange(items1);
+            this.cmbCommFormat.Items.AddRange(commFormatItems);
             this.cmbCommFormat.SelectedIndex = -1;
 
             //通信速度の値を作る
-            string[] items2 = new string[] { "250kbps", "1Mbps" };
-            this.cmbCommSpeed.Items.AddRange(items2);
+            string[] commSpeedItems = new string[] { "250kbps", "1Mbps" };
+            this.cmbCommSpeed.Items.AddRange(commSpeedItems);
             this.cmbCommSpeed.SelectedIndex = -1;
 
             //モデル切替コンボボックの値を作る
-            string[] items3 = null;
+            string[] modelChangeItems = null;
             if (this.m_toolModel.ToolModel.TmEnum == ToolModelEnum.R_FD)
             {
-                items3 = new string[] { "R-CM(M-FD)", "R-FHD" };
-                this.cmbModelChange.Items.AddRange(items3);
+                modelChangeItems = new string[] { "R-CM(M-FD)", "R-FHD" };
+                this.cmbModelChange.Items.AddRange(modelChangeItems);
                 this.cmbModelChange.SelectedIndex = -1;
             }
             else
             {
-                items3 = new string[] { "R-CM(M-FH)", "R-FH" };
-                this.cmbModelChange.Items.AddRange(items3);
+                modelChangeItems = new string[] { "R-CM(M-FH)", "R-FH" };
+                this.cmbModelChange.Items.AddRange(modelChangeItems);
                 this.cmbModelChange.SelectedIndex = -1;
             }
 
@@ -736,7 +736,7 @@ namespace IXDETEC
                     // Starting the test movement disables every button on the form except the one
                     // that ends it, and locks the parent's tabs. This keeps any other command from
                     // being sent while the tool is moving.
-                    List<Button> allbtnList = Form_MakerSetting.GetAllControls<System.Windows.Forms.Button>(this);
+                    List<Button> allbtnList = Form_MakerSetting.GetAllControls<Button>(this);
                     foreach (Button b in allbtnList)
                     {
                         b.Enabled = false;
@@ -958,15 +958,15 @@ namespace IXDETEC
         public static List<T> GetAllControls<T>(Control top)
             where T : Control
         {
-            List<T> a = new List<T>();
+            List<T> result = new List<T>();
 
             foreach (Control control in top.Controls)
             {
-                if (control is T) a.Add((T)control);
-                a.AddRange(GetAllControls<T>(control));
+                if (control is T) result.Add((T)control);
+                result.AddRange(GetAllControls<T>(control));
             }
 
-            return a;
+            return result;
         }
 
         /// <summary>
