@@ -267,7 +267,7 @@ namespace IXDETEC
 
         public string[] GetAllRequestCommand()
         {
-            List<string> resCmdList = new List<string>();
+            List<string> reqCmdList = new List<string>();
             // Requests mirror the per-point ownership. Point 1 reads all fields, points 2 to 4
             // read ID and code, and points 5 to 8 read only the ID.
             for (int selectedPoint=1; selectedPoint<=m_maxPointCount; selectedPoint++)
@@ -304,15 +304,15 @@ namespace IXDETEC
                         // plus the point number lands in the command body. Example: point 3
                         // inserts ",R3".
                         string newCmd = cmd.Insert(5, ",R" + selectedPoint.ToString());
-                        resCmdList.Add(newCmd);
+                        reqCmdList.Add(newCmd);
                     }
                     else
                     {
-                        resCmdList.Add(cmd);
+                        reqCmdList.Add(cmd);
                     }
                 }
             }
-            return resCmdList.ToArray();
+            return reqCmdList.ToArray();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace IXDETEC
 
             // Every later cast to CommunicationSettingInterface depends on this check. A model
             // that does not implement it is rejected here, so the form is never built with it.
-            if (this.m_toolModel == null || !(this.m_toolModel is Interfaces.CommunicationSettingInterface))
+            if (this.m_toolModel == null || !(this.m_toolModel is CommunicationSettingInterface))
             {
                 throw new ArgumentException();
             }
@@ -58,7 +58,7 @@ namespace IXDETEC
             // rows: the heading, the system number and the station number. The ToolsNet name and
             // type entries and PIM add no row.
             List<Control> visibleControlList = new List<Control>();
-            foreach (Enums.SettingValueEnum value in ((Interfaces.CommunicationSettingInterface)m_toolModel).GetCommunicationSettingValueEnum())
+            foreach (SettingValueEnum value in ((CommunicationSettingInterface)m_toolModel).GetCommunicationSettingValueEnum())
             {
                 switch (value)
                 {
@@ -241,7 +241,7 @@ namespace IXDETEC
         {
             // Applies each value read from the device to its control. The position values are
             // assigned straight to SelectedIndex or SetValueIndex.
-            CommandItem[] settingValueList = (m_toolModel).GetResponseValueList(responseCommandList);
+            CommandItem[] settingValueList = m_toolModel.GetResponseValueList(responseCommandList);
 
             foreach (CommandItem setValue in settingValueList)
             {
@@ -390,7 +390,7 @@ namespace IXDETEC
             String name = "";
             try
             {
-                foreach (Enums.SettingValueEnum settingEnum in ((Interfaces.CommunicationSettingInterface)m_toolModel).GetCommunicationSettingValueEnum())
+                foreach (SettingValueEnum settingEnum in ((CommunicationSettingInterface)m_toolModel).GetCommunicationSettingValueEnum())
                 {
                     IPAddress address;
                     int iPort;
@@ -719,7 +719,7 @@ namespace IXDETEC
 
         public void CheckAllSettingCommandResponse(String[] resCommandList)
         {
-            (m_toolModel).CheckErrorResponseCommand(resCommandList);
+            m_toolModel.CheckErrorResponseCommand(resCommandList);
         }
 
         public String GetUnitRequestCommand()

@@ -338,7 +338,7 @@ namespace IXDETEC
                 throw new ErrorCheckException(Resources.FormDoubleTI_001);
             }
 
-            String tmpLabelText = "";
+            String labelText = "";
 
             try
             {
@@ -353,14 +353,14 @@ namespace IXDETEC
                         // 型式
                         //========================================
                         case SettingValueEnum.ModelCode:
-                            tmpLabelText = this.lblModelName.Text;
+                            labelText = this.lblModelName.Text;
                             break;
                         //========================================
                         // TRIGGER TORQUE
                         //========================================
                         case SettingValueEnum.TriggerTorque:
                             {
-                                tmpLabelText = this.lblTriggerTorque.Text;
+                                labelText = this.lblTriggerTorque.Text;
 
                                 // 少数点の存在チェック
                                 if (m_item.decimalPart == 0 && this.txtTriggerTorque.Text.IndexOf(decSeparator) != -1)
@@ -420,13 +420,13 @@ namespace IXDETEC
 
                                     double oneDigit = Form_TorqueAdjustment.FormatOneDigit(this.m_item.oneDigit, this.m_item.decimalPart);
 
-                                    double tmpVal = Math.Pow(10, this.m_item.decimalPart);
+                                    double scale = Math.Pow(10, this.m_item.decimalPart);
 
                                     // The digit step is checked on values scaled to integers by
                                     // 10^decimalPart and rounded, so 1.5 with a step of 0.5 and one
                                     // decimal place compares 15 % 5. It only applies when oneDigit
                                     // is above 1 and the value is positive.
-                                    if (dVal > 0 && m_item.oneDigit > 1 && Math.Round(dVal * tmpVal) % Math.Round(oneDigit * tmpVal) != 0)
+                                    if (dVal > 0 && m_item.oneDigit > 1 && Math.Round(dVal * scale) % Math.Round(oneDigit * scale) != 0)
                                     {
                                         if (Program.IsCurentCurtureJapanese())
                                         {
@@ -445,7 +445,7 @@ namespace IXDETEC
                         // DF判定角度
                         //========================================
                         case SettingValueEnum.DoubleDetectionLimit:
-                            tmpLabelText = this.lblDoubleTILimit.Text;
+                            labelText = this.lblDoubleTILimit.Text;
                             int degree;
                             //ﾚﾝﾁﾁｪｯｸ
                             if (m_toolModel.ToolModel.TmEnum == ToolModelEnum.T_FHW)
@@ -464,7 +464,7 @@ namespace IXDETEC
                         // 二度締めNG送信
                         //========================================
                         case SettingValueEnum.DoubleNGSend:
-                            tmpLabelText = this.lblDoubleNGSend.Text;
+                            labelText = this.lblDoubleNGSend.Text;
                             // An unselected ON/OFF value is an input error, not a default.
                             if (this.chkDoubleNGSend.GetValueIndex() == -1)
                             {
@@ -481,7 +481,7 @@ namespace IXDETEC
                             // the row is hidden.
                             if (tpnl005.Visible)
                             {
-                                tmpLabelText = this.lblDoubleID.Text;
+                                labelText = this.lblDoubleID.Text;
                                 int val = this.txtDoubleID.GetIntOnErrorCheck(999, 0, 3);
                                 lst.Add(new CommandItem(en, val.ToString("000"), "", "", "", "", "", "", "", ""));
                             }
@@ -493,7 +493,7 @@ namespace IXDETEC
             }
             catch (ErrorCheckException ex)
             {
-                throw new ErrorCheckException(tmpLabelText + " : \r\n" + ex.Message);
+                throw new ErrorCheckException(labelText + " : \r\n" + ex.Message);
             }
 
             return m_toolModel.GetSettingCommandList(lst.ToArray());
@@ -528,7 +528,7 @@ namespace IXDETEC
         {
 
             // Fx001-BT-Ss007用
-            if (m_toolModel is ToolModelClass.ToolModel_T_FHFHW_NEW)
+            if (m_toolModel is ToolModel_T_FHFHW_NEW)
             {
                 this.chkDoubleNGSend.ShowWithOnToControls = new Control[] { tpnl005 };
             }

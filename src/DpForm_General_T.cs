@@ -552,7 +552,7 @@ namespace IXDETEC
             // exception is thrown.
             if (m_toolModel == null)
             {
-                throw new System.ArgumentNullException();
+                throw new ArgumentNullException();
             }
         }
 
@@ -623,7 +623,7 @@ namespace IXDETEC
 
             // Visible rows are counted from 1 in panel order: odd rows get WhiteSmoke, even rows
             // White, giving stripes whatever rows a model hides.
-            int num = 1;
+            int index = 1;
             foreach (Control ctrl in this.fpnl001.Controls)
             {
                 if (controlList.IndexOf(ctrl) == -1)
@@ -633,25 +633,25 @@ namespace IXDETEC
 
                 ctrl.Visible = true;
 
-                if (num % 2 == 1)
+                if (index % 2 == 1)
                 {
                     ctrl.BackColor = Color.WhiteSmoke;
                 }
-                else if (num % 2 == 0)
+                else if (index % 2 == 0)
                 {
                     ctrl.BackColor = Color.White;
                 }
 
                 #region for pnlResize_static
                 //TABLE Control Size 設定
-                if (num == 1)
+                if (index == 1)
                 {
                     ctrl.Anchor = AnchorStyles.Top | AnchorStyles.Left;
                     this.fpnl001.ResizeControl = ctrl;
                 }
                 #endregion
 
-                num++;
+                index++;
             }
             #endregion
 
@@ -1130,8 +1130,7 @@ namespace IXDETEC
                                 {
                                     throw new ErrorCheckException(Resources.Error_002);
                                 }
-                                var val = cmbUseFHMAndFHW.SelectedIndex.ToString();
-                                resulyList.Add(new CommandItem(enm, val.ToString(), "", "", "", "", "", "", "", ""));
+                                resulyList.Add(new CommandItem(enm, cmbUseFHMAndFHW.SelectedIndex.ToString(), "", "", "", "", "", "", "", ""));
                             }
                             break;
 

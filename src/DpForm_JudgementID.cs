@@ -471,14 +471,14 @@ namespace IXDETEC
             m_parentForm.SendCommand(requestCommandList, (resCommandList) =>
                 {
                     //コマンドチェック
-                    Classes.CommandItem[] features = m_toolModel.GetResponseValueList(resCommandList);
+                    CommandItem[] resItemList = m_toolModel.GetResponseValueList(resCommandList);
 
                     // The reply is used only when both Unit and JudgeCode come back. Otherwise the
                     // unit stays at nm and ReadSetting is not started.
-                    if (features.Length == 2)
+                    if (resItemList.Length == 2)
                     {
                         // 共有の設定モデルUnitEnumに変換
-                        this.m_unit = IXDETEC.Enums.UnitEnumUtils.GetUnitEnum(m_toolModel.ToolModel.TmEnum, int.Parse(features[0].StrValue1));
+                        this.m_unit = IXDETEC.Enums.UnitEnumUtils.GetUnitEnum(m_toolModel.ToolModel.TmEnum, int.Parse(resItemList[0].StrValue1));
 
                         //テキスト設定
                         ulbl001.Text = Enums.UnitEnumUtils.ShowName(m_unit);
@@ -487,7 +487,7 @@ namespace IXDETEC
                         // A non-zero judge code limits the screen to one slot. Setting
                         // m_maxIDCount here, before ReadSetting, makes the later request and
                         // response handling cover only slot 1, and the combo box is locked on it.
-                        if (int.Parse(features[1].StrValue1) != 0)
+                        if (int.Parse(resItemList[1].StrValue1) != 0)
                         {
                             //Unionモードの場合判定IDの数を減らす
                             m_maxIDCount = 1;
@@ -624,7 +624,7 @@ namespace IXDETEC
         /// <param name="responseCommandList"></param>
         public void SetAllResponseCommand(string[] responseCommandList)
         {
-            Classes.CommandItem[] features = m_toolModel.GetResponseValueList(responseCommandList);
+            CommandItem[] resItemList = m_toolModel.GetResponseValueList(responseCommandList);
             // All arrays are sized by m_maxIDCount at the time of the call. Changing the count
             // between the request and this response would make the slot indexes disagree.
             string[] successJudgeID = new string[m_maxIDCount];
@@ -636,49 +636,49 @@ namespace IXDETEC
             string separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
             //各rNを仕分け
-            foreach (var item in features)
+            foreach (var item in resItemList)
             {
                 // StrValue1 holds the slot tag, such as "R3". Dropping the first character and
                 // subtracting 1 gives the array index, so "R3" maps to 2. A slot above
                 // m_maxIDCount throws IndexOutOfRangeException.
-                int num = int.Parse(item.StrValue1.Substring(1)) - 1;
+                int index = int.Parse(item.StrValue1.Substring(1)) - 1;
 
                 switch (item.CommandEnum)
                 {
                     case IXDETEC.Enums.SettingValueEnum.SuccessJudgeID:
-                        successJudgeID[num] = item.StrValue2;
+                        successJudgeID[index] = item.StrValue2;
                         break;
                     case IXDETEC.Enums.SettingValueEnum.TIHighLimit:
-                        if (m_unit == Enums.UnitEnum.kgfm)
+                        if (m_unit == UnitEnum.kgfm)
                         {
                             // The tool sends the kgf·m torque with no decimal point, two integer
                             // digits first. The local separator is put back before parsing, so
                             // "1234" reads as 12.34.
-                            torqueHighLimit[num] = double.Parse(item.StrValue2.Insert(2, separator)).ToString();
+                            torqueHighLimit[index] = double.Parse(item.StrValue2.Insert(2, separator)).ToString();
                         }
                         else
                         {
                             // For other units there are three integer digits and one decimal, so
                             // "1234" reads as 123.4. This mirrors the "000.0" format used when the
                             // value is sent.
-                            torqueHighLimit[num] = double.Parse(item.StrValue2.Insert(3, separator)).ToString();
+                            torqueHighLimit[index] = double.Parse(item.StrValue2.Insert(3, separator)).ToString();
                         }
                         break;
                     case IXDETEC.Enums.SettingValueEnum.TIlowLimit:
-                        if (m_unit == Enums.UnitEnum.kgfm)
+                        if (m_unit == UnitEnum.kgfm)
                         {
-                            torqueLowLimit[num] = double.Parse(item.StrValue2.Insert(2, separator)).ToString();
+                            torqueLowLimit[index] = double.Parse(item.StrValue2.Insert(2, separator)).ToString();
                         }
                         else
                         {
-                            torqueLowLimit[num] = double.Parse(item.StrValue2.Insert(3, separator)).ToString();
+                            torqueLowLimit[index] = double.Parse(item.StrValue2.Insert(3, separator)).ToString();
                         }
                         break;
                     case IXDETEC.Enums.SettingValueEnum.AGHighLimit: //角度上限閾値
-                        AngleHighLimit[num] = int.Parse(item.StrValue2).ToString();
+                        AngleHighLimit[index] = int.Parse(item.StrValue2).ToString();
                         break;
                     case IXDETEC.Enums.SettingValueEnum.AGLowLimit: //角度下限閾値
-                        AngleLowLimit[num] = int.Parse(item.StrValue2).ToString();
+                        AngleLowLimit[index] = int.Parse(item.StrValue2).ToString();
                         break;
 
                     default:

@@ -38,12 +38,12 @@ namespace IXDETEC
         {
 
             int digit;
-            double bufferTorque, triggerTorque;
+            double upperTorque, lowerTorque;
 
-            if (int.TryParse(cmbPointPosition.Text, out digit) && double.TryParse(txtUpperTorque.Text, out bufferTorque) && double.TryParse(txtLowerTorque.Text,out triggerTorque))
+            if (int.TryParse(cmbPointPosition.Text, out digit) && double.TryParse(txtUpperTorque.Text, out upperTorque) && double.TryParse(txtLowerTorque.Text,out lowerTorque))
             {
 
-                lblSetTorque.Text = string.Format("{0:0.00}", Floor(((bufferTorque + triggerTorque) / 2), digit));
+                lblSetTorque.Text = string.Format("{0:0.00}", Floor(((upperTorque + lowerTorque) / 2), digit));
 
             }
             else
@@ -320,17 +320,17 @@ namespace IXDETEC
                                 new Tuple<double, string>(lowerTorque, lblLowerTorque.Text),
                                 new Tuple<double, string>(triggerTorque, lblTriggerTorque.Text),
                             };
-                            foreach (var item2 in validateTuple)
+                            foreach (var validateItem in validateTuple)
                             {
-                                var validVal = Validate(cmbModel.SelectedIndex, item2.Item1, digit);
+                                var validVal = Validate(cmbModel.SelectedIndex, validateItem.Item1, digit);
                                 if (validVal > 0)
                                 {
-                                    itemName = item2.Item2;
+                                    itemName = validateItem.Item2;
                                     if (Program.IsCurentCurtureJapanese())
                                     {
                                         throw new ErrorCheckException("0 から " + validVal + " の値を入力してください。");
                                     }
-                                    throw new ErrorCheckException("Please enter " + item2.Item2 + " is been 0 and " + validVal + " numeric.");
+                                    throw new ErrorCheckException("Please enter " + validateItem.Item2 + " is been 0 and " + validVal + " numeric.");
                                 }
 
                             }
@@ -390,11 +390,11 @@ namespace IXDETEC
             SuspendLayout();
             tpnl008.Visible = false;
 
-            var part = new List<Control>();
+            var modelPanels = new List<Control>();
             switch (cmbModel.SelectedIndex)
             {
                 case 1: //CEM3-BTA
-                    part = new List<Control>() { tpnl002, tpnl003, tpnl004, tpnl005, tpnl006, tpnl007, tpnl008 };
+                    modelPanels = new List<Control>() { tpnl002, tpnl003, tpnl004, tpnl005, tpnl006, tpnl007, tpnl008 };
                     break;
                 case 2: // "CEM3-BTD"
                 case 3: // "R-CM + FD/FDD":
@@ -402,21 +402,21 @@ namespace IXDETEC
                 case 7: // "STC2-BT":
                 case 8: // "HACQSPDY(R-BT)":
                 case 9: // "CD5":
-                    part = new List<Control>() { tpnl002, tpnl003, tpnl008 };
+                    modelPanels = new List<Control>() { tpnl002, tpnl003, tpnl008 };
                     break;
                 case 4: // "R-CM + FDD-AD":
                 case 6: // "R-FHD + FDD-AD":
-                    part = new List<Control>() { tpnl002, tpnl003, tpnl006, tpnl007, tpnl008 };
+                    modelPanels = new List<Control>() { tpnl002, tpnl003, tpnl006, tpnl007, tpnl008 };
                     break;
                 case 10: // "PTA-BT":
-                    part = new List<Control>() { tpnl002, tpnl003, tpnl004, tpnl005, tpnl008, tpnl009 };
+                    modelPanels = new List<Control>() { tpnl002, tpnl003, tpnl004, tpnl005, tpnl008, tpnl009 };
                     break;
             }
 
-            var show = new List<Control>() { tpnl002, tpnl003, tpnl004, tpnl005, tpnl006, tpnl007, tpnl008, tpnl009 };
-            foreach (var item in show)
+            var allPanels = new List<Control>() { tpnl002, tpnl003, tpnl004, tpnl005, tpnl006, tpnl007, tpnl008, tpnl009 };
+            foreach (var item in allPanels)
             {
-                var findItem = part.FirstOrDefault(x => x.Name == item.Name);
+                var findItem = modelPanels.FirstOrDefault(x => x.Name == item.Name);
                 if (findItem != null)
                 {
                     findItem.Visible = true;
@@ -503,16 +503,15 @@ namespace IXDETEC
                 return Math.Floor(value);
             }
 
-            var pointPosition = (int)Math.Pow(10, digit);
+            var scale = (int)Math.Pow(10, digit);
             // Goes through decimal parsed from the double's string so the scaling step multiplies
             // the shown digits exactly; scaling the double directly can land just below a whole
             // number and floor one step too low.
-            var temp = decimal.Parse(value.ToString());
-            temp *= pointPosition;
-            var result = Math.Floor((double)temp);
-            var result2 = result / pointPosition;
+            var decimalValue = decimal.Parse(value.ToString());
+            decimalValue *= scale;
+            var result = Math.Floor((double)decimalValue);
 
-            return result2;
+            return result / scale;
 
         }
         /// <summary>
