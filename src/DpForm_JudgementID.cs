@@ -764,9 +764,9 @@ namespace IXDETEC
                 throw new Classes.GeneralClasses.ErrorCheckException(Properties.Resources.FormJudgementID_001);
             }
 
-            // tmpDescription is updated before each field is checked, so the rethrown error names
+            // labelText is updated before each field is checked, so the rethrown error names
             // the field that failed.
-            string tmpDescription = "";
+            string labelText = "";
             int id = 0;
             double dHighLimit = 0;
             double dlowLimit = 0;
@@ -778,7 +778,7 @@ namespace IXDETEC
             try
             {
                 //判定ID
-                tmpDescription = lblSuccessJudgeID.Text;
+                labelText = lblSuccessJudgeID.Text;
                 // The judgement ID must be 0 to 999 with at most three digits, and is sent
                 // zero-padded, so 7 is sent as "007".
                 id = txtSuccessJudgeID.GetIntOnErrorCheck(999, 0, 3);
@@ -798,7 +798,7 @@ namespace IXDETEC
                 }
 
                 //トルク上限値
-                tmpDescription = lblTorqueHighLimit.Text;
+                labelText = lblTorqueHighLimit.Text;
 
                 dHighLimit = 0;
                 if (m_unit == UnitEnum.kgfm)
@@ -818,7 +818,7 @@ namespace IXDETEC
                 }
 
                 //トルク下限値
-                tmpDescription = lblTorqueLowLimit.Text;
+                labelText = lblTorqueLowLimit.Text;
 
                 dlowLimit = 0;
                 if (m_unit == UnitEnum.kgfm)
@@ -839,12 +839,12 @@ namespace IXDETEC
                 }
 
                 //角度上限閾値
-                tmpDescription = lblAngleHighLimit.Text;
+                labelText = lblAngleHighLimit.Text;
                 HighLimit = txtAngleHighLimit.GetIntOnErrorCheck(999, 0, 0);
                 setting.Add(new CommandItem(IXDETEC.Enums.SettingValueEnum.AGHighLimit, HighLimit.ToString("000"), "", "", "", "", "", "", "", ""));
 
                 //角度下限閾値
-                tmpDescription = lblAngleLowLimit.Text;
+                labelText = lblAngleLowLimit.Text;
                 lowLimit = txtAngleLowLimit.GetIntOnErrorCheck(999, 0, 0);
                 setting.Add(new CommandItem(IXDETEC.Enums.SettingValueEnum.AGLowLimit, lowLimit.ToString("000"), "", "", "", "", "", "", "", ""));
 
@@ -858,7 +858,7 @@ namespace IXDETEC
             {
                 // Only ErrorCheckException is caught and rewrapped with the field label. Any other
                 // exception passes through unchanged.
-                throw new Classes.GeneralClasses.ErrorCheckException(tmpDescription + " : \r\n" + e.Message);
+                throw new Classes.GeneralClasses.ErrorCheckException(labelText + " : \r\n" + e.Message);
             }
 
 

@@ -910,8 +910,8 @@ namespace IXDETEC
 
             // Each control is scaled by how much the form grew. For example, going from 400 to 600
             // high gives a rate of 1.5.
-            double heightRate = (double)afterHeight / (double)beforeHeight;
-            double widthRate = (double)afterWidth / (double)beforeWidth;
+            double heightRate = (double)afterHeight / beforeHeight;
+            double widthRate = (double)afterWidth / beforeWidth;
 
             // 子孫コントロールを全て取得する
             Converter<Control, List<Control>> getAllControls = null;

@@ -391,14 +391,14 @@ namespace IXDETEC
 
                 // トルク値の確認
                 double formatOneDigit = FormatOneDigit(m_torqueItem.oneDigit, m_torqueItem.decimalPart);
-                double decimalPartLength = Math.Pow(10, m_torqueItem.decimalPart);
+                double scale = Math.Pow(10, m_torqueItem.decimalPart);
 
                 // The multiple check runs only when oneDigit exceeds 1. Both sides are scaled by
                 // 10^decimalPart and rounded so the remainder is taken in whole steps (1.15 * 100
                 // is 114.99999999999999 in binary before rounding). With oneDigit 5 and
                 // decimalPart 1 the step is 0.5: 12.5 gives 125 % 5 = 0 and passes, while 12.3
                 // gives 123 % 5 = 3 and is refused.
-                if (m_torqueItem.oneDigit > 1 && Math.Round(torque * decimalPartLength) % Math.Round(formatOneDigit * decimalPartLength) != 0)
+                if (m_torqueItem.oneDigit > 1 && Math.Round(torque * scale) % Math.Round(formatOneDigit * scale) != 0)
                 {
                     if (Program.IsCurentCurtureJapanese())
                     {
